@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Builds the program, the stand-ins and the tests, then runs the tests under Mono (and Xvfb, for the forms).
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build tests/JobDownloader.Tests -nologo -v q
+runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')" \
+  -path '*xunit.runner.console/2.9.3/tools/net48/xunit.console.exe' | head -n 1)
+export MONO_IOMAP=all
+xvfb-run -a mono "$runner" tests/JobDownloader.Tests/bin/Debug/net48/JobDownloader.Tests.dll "$@"
