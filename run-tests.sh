@@ -5,5 +5,7 @@ cd "$(dirname "$0")"
 dotnet build tests/JobDownloader.Tests -nologo -v q
 runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')" \
   -path '*xunit.runner.console/2.9.3/tools/net48/xunit.console.exe' | head -n 1)
+# The program keeps its database and settings under HOME: the tests get a fresh one.
 export MONO_IOMAP=all
-xvfb-run -a mono "$runner" tests/JobDownloader.Tests/bin/Debug/net48/JobDownloader.Tests.dll "$@"
+home=$(mktemp -d)
+HOME=$home xvfb-run -a mono "$runner" tests/JobDownloader.Tests/bin/Debug/net48/JobDownloader.Tests.dll "$@"
