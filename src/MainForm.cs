@@ -120,9 +120,9 @@ namespace Cyrorel.JobDownloader
             rulesGrid.Columns.Add<DataGridViewTextBoxColumn, Rule>(x => x.DestinationPath, Msg.DestinationPath).Width = 150;
 
             // Move rule buttons
-            _btnMoveRuleDown = rulesGrid.AddButton(Msg.MoveRuleUp, Resources.down);
+            _btnMoveRuleDown = rulesGrid.AddButton(Msg.MoveRuleDown, Resources.down);
             _btnMoveRuleDown.Click += _btnMoveRuleDown_Click;
-            _btnMoveRuleUp = rulesGrid.AddButton(Msg.MoveRuleDown, Resources.up);
+            _btnMoveRuleUp = rulesGrid.AddButton(Msg.MoveRuleUp, Resources.up);
             _btnMoveRuleUp.Click += _btnMoveRuleUp_Click;
             #endregion
 
@@ -455,7 +455,7 @@ namespace Cyrorel.JobDownloader
 
                         switch (integration.Type)
                         {
-                            case IntegrationFileType.Pace:
+                            case IntegrationFileType.ePace:
                                 generator = new PaceIntegrationFileGenerator();
                                 break;
                             case IntegrationFileType.Printmatics:
@@ -667,7 +667,7 @@ namespace Cyrorel.JobDownloader
                 var controlFile = ControlFileGeneratorFactory.GetControlFile(
                     CyrorelClient,
                     Credentials,
-                    selectedRule.ControlFileType,
+                    (long)selectedRule.ControlFileType,
                     order,
                     item,
                     productData,

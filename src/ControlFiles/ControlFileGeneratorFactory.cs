@@ -42,15 +42,15 @@ namespace Cyrorel.JobDownloader.ControlFiles
 					generator = new ImpoStripControlFileGenerator(order, orderItem, product, controlFilePath, culture, executionID);
 					break;
 
-				case ControlFileType.CyrorelSOAP:
+				case ControlFileType.CyrorelSoap:
 					generator = new CyrorelSoapControlFileGenerator(order, orderItem, product, controlFilePath, culture, executionID);
 					break;
 
-				case ControlFileType.HP_JDF:
+				case ControlFileType.HPJDF:
 					generator = new HPJDFControlFileGenerator(order, orderItem, product, controlFilePath, culture, executionID);
 					break;
 
-				case ControlFileType.Fuji_JDF:
+				case ControlFileType.FujiJDF:
 					// The Fuji JDF generator is the only one that also receives the credentials in
 					// its constructor.
 					generator = new FujiJDFControlFileGenerator(cyrorelCredentials, order, orderItem, product, controlFilePath, culture, executionID);

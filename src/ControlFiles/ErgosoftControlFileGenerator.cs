@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml;
 using System.IO;
 using Cyrorel.JobDownloader.Services;
-using Cyrorel.JobDownloader.Utility;
+using Cyrorel.JobDownloader.Util;
 using System.Globalization;
 
 namespace Cyrorel.JobDownloader.ControlFiles

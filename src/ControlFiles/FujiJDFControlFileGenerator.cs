@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 using System.Text.RegularExpressions;
 using Cyrorel.JobDownloader.Services;
 using Cyrorel.JobDownloader.Entities;
@@ -8,7 +9,7 @@ using System.Xml.Linq;
 using FluentJdf.LinqToJdf;
 using System.Xml;
 using System.Globalization;
-using Cyrorel.JobDownloader.Common;
+using Cyrorel.JobDownloader.Util;
 using Cyrorel.JobDownloader.Properties;
 using FluentJdf.LinqToJdf.Builder.Jdf;
 using System.Linq;

@@ -7,6 +7,7 @@ using Cyrorel.JobDownloader.Services;
 using System.Xml.Linq;
 using System.Globalization;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 using System.Text.RegularExpressions;
 using System.Web;
 using Infrastructure.Container.CastleWindsor;

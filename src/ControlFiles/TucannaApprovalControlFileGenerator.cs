@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 using System.Linq;
 using Cyrorel.JobDownloader.Services;
 using Cyrorel.JobDownloader.Util;

@@ -10,6 +10,6 @@ namespace Cyrorel.JobDownloader.Enums
         [Description("FileDestinationSystemPath")]
         SystemPath = 0,
         [Description("FileDestinationFTP")]
-        FTP
+        FtpProfile
     }
 }

@@ -109,6 +109,8 @@ namespace Cyrorel.JobDownloader.Services {
         
         private string techSupportPhoneField;
         
+        private string logoURLField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string BrandName {
@@ -139,6 +141,17 @@ namespace Cyrorel.JobDownloader.Services {
             }
             set {
                 this.techSupportPhoneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string logoURL {
+            get {
+                return this.logoURLField;
+            }
+            set {
+                this.logoURLField = value;
             }
         }
     }
@@ -300,6 +313,9 @@ namespace Cyrorel.JobDownloader.Services {
         
         /// <remarks/>
         EstimateClarification,
+        
+        /// <remarks/>
+        InProduction,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]

@@ -476,5 +476,12 @@ namespace Cyrorel.JobDownloader.Services
                 this.notesField = value;
             }
         }
+    
+        /// <summary>
+        /// A shallow copy: its OrderItems array can be replaced without touching this order.
+        /// </summary>
+        public orderInfo Clone() {
+            return (orderInfo)this.MemberwiseClone();
+        }
     }
 }

@@ -2,7 +2,7 @@
 // as a LINQ to XML document, with only the members that the program's JDF control file generators call.
 using System;
 using System.Linq;
-using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.XPath;
@@ -16,7 +16,6 @@ namespace FluentJdf.LinqToJdf
     /// </summary>
     public class Ticket
     {
-        private static readonly string[] _operandBefore = { "@", "::", "(", "[", ",", "/", "//", "|", "+", "-", "=", "!=", "<", "<=", ">", ">=", "*", "and", "or", "mod", "div" };
         private readonly XDocument _document;
         private int _lastId;
 
@@ -105,98 +104,13 @@ namespace FluentJdf.LinqToJdf
         /// other than @, ::, (, [, comma or an operator is an operator name; attribute names,
         /// axis names, function names, variables and string literals are left as they are.
         /// </summary>
+        /// <summary>
+        /// Puts the JDF prefix on each unprefixed element step of a path such as
+        /// /JDF/ResourceLinkPool/ComponentLink[@rRef='x'].
+        /// </summary>
         private static string QualifyNames(string expression, string prefix)
         {
-            var result = new StringBuilder();
-            string previous = null;
-            bool attributeAxis = false;
-            int i = 0;
-            while (i < expression.Length)
-            {
-                char c = expression[i];
-                int start = i;
-                if (char.IsWhiteSpace(c))
-                {
-                    result.Append(c);
-                    i++;
-                    continue;
-                }
-                if (c == '"' || c == '\'')
-                {
-                    int end = expression.IndexOf(c, i + 1);
-                    i = end < 0 ? expression.Length : end + 1;
-                    previous = "literal";
-                }
-                else if (char.IsDigit(c) || (c == '.' && i + 1 < expression.Length && char.IsDigit(expression[i + 1])))
-                {
-                    while (i < expression.Length && (char.IsDigit(expression[i]) || expression[i] == '.'))
-                    {
-                        i++;
-                    }
-                    previous = "number";
-                }
-                else if (c == '$' || char.IsLetter(c) || c == '_')
-                {
-                    i++;
-                    while (i < expression.Length && (char.IsLetterOrDigit(expression[i]) || "._-".IndexOf(expression[i]) >= 0))
-                    {
-                        i++;
-                    }
-                    string name = expression.Substring(start, i - start);
-                    int next = i;
-                    while (next < expression.Length && char.IsWhiteSpace(expression[next]))
-                    {
-                        next++;
-                    }
-                    bool isQualified = i < expression.Length - 1 && expression[i] == ':' && expression[i + 1] != ':';
-                    if (previous != null && !_operandBefore.Contains(previous))
-                    {
-                        previous = name;
-                    }
-                    else if (next < expression.Length - 1 && expression[next] == ':' && expression[next + 1] == ':')
-                    {
-                        attributeAxis = name == "attribute" || name == "namespace";
-                        previous = "axis";
-                    }
-                    else if (isQualified)
-                    {
-                        i++;
-                        while (i < expression.Length && (char.IsLetterOrDigit(expression[i]) || "._-*".IndexOf(expression[i]) >= 0))
-                        {
-                            i++;
-                        }
-                        previous = "name";
-                    }
-                    else
-                    {
-                        bool isElementTest = c != '$' && previous != "@" && !(previous == "::" && attributeAxis)
-                            && !(next < expression.Length && expression[next] == '(');
-                        if (isElementTest)
-                        {
-                            result.Append(prefix).Append(':');
-                        }
-                        attributeAxis = false;
-                        previous = "name";
-                    }
-                }
-                else
-                {
-                    string pair = i < expression.Length - 1 ? expression.Substring(i, 2) : string.Empty;
-                    if (pair == "//" || pair == "::" || pair == "!=" || pair == "<=" || pair == ">=" || pair == "..")
-                    {
-                        i += 2;
-                        previous = pair == ".." ? "name" : pair;
-                    }
-                    else
-                    {
-                        i++;
-                        bool isOperand = (c == '*' && (previous == null || _operandBefore.Contains(previous))) || c == '.';
-                        previous = isOperand ? "name" : c.ToString();
-                    }
-                }
-                result.Append(expression, start, i - start);
-            }
-            return result.ToString();
+            return Regex.Replace(expression, @"(?<=(^|/))([A-Za-z_][\w.-]*)(?=(/|\[|$))", prefix + ":$2");
         }
     }
 }

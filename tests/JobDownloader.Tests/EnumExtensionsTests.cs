@@ -22,7 +22,7 @@ namespace Cyrorel.JobDownloader.Tests
         {
             var list = EnumExtensions.GetDescriptionList<FileDestination>();
             Assert.Equal(new[] { "System Path", "FTP" }, list.Select(i => i.Key));
-            Assert.Equal(FileDestination.FTP, list[1].Value);
+            Assert.Equal(FileDestination.FtpProfile, list[1].Value);
             Assert.True(list.Remove(EnumExtensions.GetItemInfo(FileDestination.SystemPath)));
             Assert.Single(list);
         }
