@@ -224,6 +224,9 @@ namespace Cyrorel.JobDownloader.Services {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum ControlType {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -260,24 +263,36 @@ namespace Cyrorel.JobDownloader.Services {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eAssetTypes {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eAssetUsage {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eCalcMethod {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eCaptureOption {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -292,18 +307,27 @@ namespace Cyrorel.JobDownloader.Services {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eIsOpenState {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eKitOption {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum eShoppingCartRedirect {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -400,6 +424,9 @@ namespace Cyrorel.JobDownloader.Services {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum kitOptionPricingType {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
@@ -451,6 +478,9 @@ namespace Cyrorel.JobDownloader.Services {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://w2p.ellalix.com/")]
     public enum measurementUnits {
+        
+        /// <remarks/>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Cyrorel.JobDownloader.Tests
+{
+    /// <summary>
+    /// Answers the modal windows that the code under test opens, as a user would: each new one is
+    /// handed to the next step (a message box with no step left is closed), and the text of every
+    /// message box is kept in Messages.
+    /// </summary>
+    internal sealed class Dialogs : IDisposable
+    {
+        private readonly Timer _timer = new Timer { Interval = 50 };
+        private readonly Queue<Action<Form>> _steps;
+        private readonly HashSet<Form> _seen = new HashSet<Form>();
+
+        public readonly List<string> Messages = new List<string>();
+
+        public Dialogs(params Action<Form>[] steps)
+        {
+            _steps = new Queue<Action<Form>>(steps);
+            _timer.Tick += (sender, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !_seen.Contains(f)).ToList())
+                {
+                    _seen.Add(form);
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(form));
+                    }
+
+                    if (_steps.Count > 0)
+                    {
+                        _steps.Dequeue()(form);
+                    }
+                    else if (text != null)
+                    {
+                        form.Close();
+                    }
+                }
+            };
+            _timer.Start();
+        }
+
+        /// <summary>
+        /// A step that answers a message box with the given button.
+        /// </summary>
+        public static Action<Form> Answer(DialogResult result)
+        {
+            return form =>
+            {
+                form.DialogResult = result;
+                form.Close();
+            };
+        }
+
+        /// <summary>
+        /// A step that fills a dialog's controls, named with their text, then clicks its button.
+        /// </summary>
+        public static Action<Form> Fill(string button, params string[] nameAndText)
+        {
+            return form =>
+            {
+                for (int i = 0; i < nameAndText.Length; i += 2)
+                {
+                    Control(form, nameAndText[i]).Text = nameAndText[i + 1];
+                }
+
+                ((Button)Control(form, button)).PerformClick();
+            };
+        }
+
+        public static Control Control(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true).Single();
+        }
+
+        public void Dispose()
+        {
+            _timer.Dispose();
+        }
+    }
+}
