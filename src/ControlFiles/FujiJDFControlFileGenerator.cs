@@ -69,7 +69,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         {
             get
             {
-                return ControlFileType.HPJDF;
+                return ControlFileType.FujiJDF;
             }
         }
 

@@ -125,8 +125,9 @@ namespace Cyrorel.JobDownloader.ControlFiles
             //This method adds file paths to sheets, link plates, etc. any kind of element that has generated files
             if (generatedFileNames.Length > 0)
             {
-                // sourceFiles is indexed in parallel with generatedFileNames, so it must be at
-                // least as long. Each generated name needs an extension, because the MimeType is
+                // sourceFiles is indexed in parallel with generatedFileNames; the files of an
+                // unzipped ZIP share its single URL, so they get their local file's URL instead.
+                // Each generated name needs an extension, because the MimeType is
                 // "application/" plus the extension without its dot, for example
                 // "application/pdf".
                 for (int i = 0; i < generatedFileNames.Length; i++)
@@ -135,7 +136,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
                     _layoutElementNode.AddNode(Element.FileSpec)
                         .With()
                         .Attribute("MimeType", string.Format("application/" + fi.Extension.Substring(1)))
-                        .Attribute("URL", PreventHandlerURL(sourceFiles[i]));
+                        .Attribute("URL", PreventHandlerURL(sourceFiles.Length == generatedFileNames.Length ? sourceFiles[i] : new Uri(fi.FullName).AbsoluteUri));
                 }
 
                 // The whole ticket is rewritten on every call, so the file on disk always holds
@@ -156,7 +157,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
                     _layoutElementNode.AddNode(Element.FileSpec)
                         .With()
                         .Attribute("MimeType", string.Format("application/" + fi.Extension.Substring(1)))
-                        .Attribute("URL", PreventHandlerURL(sourceFiles[i]));
+                        .Attribute("URL", PreventHandlerURL(sourceFiles.Length == generatedFileNames.Length ? sourceFiles[i] : new Uri(fi.FullName).AbsoluteUri));
                 }
 
                 // This rewrites the full ticket, as in ProcessGeneratedFile.
@@ -175,7 +176,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
                     _layoutElementNode.AddNode(Element.FileSpec)
                         .With()
                         .Attribute("MimeType", string.Format("application/" + fi.Extension.Substring(1)))
-                        .Attribute("URL", PreventHandlerURL(sourceFiles[i]));
+                        .Attribute("URL", PreventHandlerURL(sourceFiles.Length == generatedFileNames.Length ? sourceFiles[i] : new Uri(fi.FullName).AbsoluteUri));
                 }
 
                 // This rewrites the full ticket, as in ProcessGeneratedFile.

@@ -100,7 +100,14 @@ namespace Cyrorel.JobDownloader.ControlFiles
             }
             else
             {
-                _xml.Load(_controlFilePath);
+                // Read without namespaces, as the document was first built, and with xmlns made a
+                // declaration again, so that elements added now share the saved ones' namespace.
+                using (var reader = new XmlTextReader(_controlFilePath) { Namespaces = false })
+                {
+                    _xml.Load(reader);
+                }
+                var xmlns = _xml.DocumentElement.Attributes.RemoveNamedItem("xmlns");
+                _xml.DocumentElement.Attributes.Prepend(CreateAttribute("xmlns", xmlns.Value));
                 // Loading assumes the file was written by this class; a file without ResourcePool
                 // or ProductPool leaves these fields null.
                 _resourcePool = (XmlElement)_xml.GetElementsByTagName("ResourcePool")[0];
