@@ -158,7 +158,8 @@ namespace Cyrorel.JobDownloader.IntegrationFiles
 				writer.WriteNode(nodeReader, true);
 				writer.Close();
 
-				File.WriteAllText(destinationPath, formattedXML.ToString());
+				// Text built in a StringBuilder declares utf-16, so the file is written in it.
+				File.WriteAllText(destinationPath, formattedXML.ToString(), Encoding.Unicode);
 			}
 		}
 
