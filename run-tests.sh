@@ -11,4 +11,4 @@ flock 9
 # The program keeps its database and settings under HOME: the tests get a fresh one.
 export MONO_IOMAP=all
 home=$(mktemp -d)
-HOME=$home xvfb-run -a mono "$runner" tests/JobDownloader.Tests/bin/Debug/net48/JobDownloader.Tests.dll "$@"
+HOME=$home xvfb-run -a mono "$runner" tests/JobDownloader.Tests/bin/Debug/net48/JobDownloader.Tests.dll "$@" 9>&-

@@ -91,11 +91,11 @@ namespace Cyrorel.JobDownloader.Util
         }
 
         /// <summary>
-        /// The selected item, or null.
+        /// The item of the selected row, or null.
         /// </summary>
         public object EditValue
         {
-            get { return gridView.CurrentRow == null ? null : gridView.CurrentRow.DataBoundItem; }
+            get { return gridView.SelectedRows.Count == 0 ? null : gridView.SelectedRows[0].DataBoundItem; }
         }
 
         public DataGridView GridView

@@ -1,5 +1,5 @@
 // Stand-in for the store's admin SOAP web service, which can't be reached here: the console program
-// that starts it. Usage: mono AdminService.exe [--prefix http://localhost:8765/] [--data path/to/store.xml]
+// that starts it. Usage: mono AdminService.exe [--prefix http://localhost:8765/] [--data path/to/store.xml] [--until-stdin-closes]
 namespace Cyrorel.AdminService
 {
     using System;
@@ -22,13 +22,22 @@ namespace Cyrorel.AdminService
                 {
                     prefix = args[++i];
                 }
+                else if (args[i] == "--until-stdin-closes")
+                {
+                    // Started by the tests: it stops with them, even when they are killed.
+                    new Thread(() =>
+                    {
+                        Console.In.ReadToEnd();
+                        Environment.Exit(0);
+                    }) { IsBackground = true }.Start();
+                }
                 else if (args[i] == "--data" && i + 1 < args.Length)
                 {
                     dataPath = args[++i];
                 }
                 else
                 {
-                    Console.Error.WriteLine("Usage: mono AdminService.exe [--prefix http://localhost:8765/] [--data path/to/store.xml]");
+                    Console.Error.WriteLine("Usage: mono AdminService.exe [--prefix http://localhost:8765/] [--data path/to/store.xml] [--until-stdin-closes]");
                     return 2;
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace Cyrorel.JobDownloader.Tests
@@ -20,10 +21,11 @@ namespace Cyrorel.JobDownloader.Tests
         public AdminServiceFixture()
         {
             var exe = Path.Combine(RepositoryRoot, "stubs", "AdminService", "bin", "Debug", "net48", "AdminService.exe");
-            _process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"")
+            _process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --until-stdin-closes")
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardInput = true
             });
             var line = _process.StandardOutput.ReadLine();
             if (line == null || !line.Contains("listening"))
@@ -31,8 +33,8 @@ namespace Cyrorel.JobDownloader.Tests
                 throw new InvalidOperationException("The admin service stand-in did not start: " + line);
             }
 
-            _process.OutputDataReceived += (sender, e) => { };
-            _process.BeginOutputReadLine();
+            // Its log is read on, so that it never writes into a full or closed pipe.
+            new Thread(() => _process.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
         }
 
         public static string RepositoryRoot

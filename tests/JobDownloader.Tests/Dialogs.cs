@@ -7,9 +7,9 @@ using System.Windows.Forms;
 namespace Cyrorel.JobDownloader.Tests
 {
     /// <summary>
-    /// Answers the modal windows that the code under test opens, as a user would: each new one is
-    /// handed to the next step (a message box with no step left is closed), and the text of every
-    /// message box is kept in Messages.
+    /// Answers the modal windows that the code under test opens, as a user would: each new dialog
+    /// is handed to the next step, and each message box is answered with MessageAnswer, its text
+    /// kept in Messages.
     /// </summary>
     internal sealed class Dialogs : IDisposable
     {
@@ -19,43 +19,32 @@ namespace Cyrorel.JobDownloader.Tests
 
         public readonly List<string> Messages = new List<string>();
 
+        public DialogResult MessageAnswer = DialogResult.OK;
+
         public Dialogs(params Action<Form>[] steps)
         {
             _steps = new Queue<Action<Form>>(steps);
             _timer.Tick += (sender, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !_seen.Contains(f)).ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !_seen.Contains(f)).ToList())
                 {
                     _seen.Add(form);
                     var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null)
                     {
                         Messages.Add((string)text.GetValue(form));
-                    }
-
-                    if (_steps.Count > 0)
-                    {
-                        _steps.Dequeue()(form);
-                    }
-                    else if (text != null)
-                    {
+                        form.DialogResult = MessageAnswer;
                         form.Close();
+                    }
+                    else if (_steps.Count > 0)
+                    {
+                        // Run from the form's queue, so that the dialogs the step opens are answered too.
+                        var step = _steps.Dequeue();
+                        form.BeginInvoke((MethodInvoker)(() => step(form)));
                     }
                 }
             };
             _timer.Start();
-        }
-
-        /// <summary>
-        /// A step that answers a message box with the given button.
-        /// </summary>
-        public static Action<Form> Answer(DialogResult result)
-        {
-            return form =>
-            {
-                form.DialogResult = result;
-                form.Close();
-            };
         }
 
         /// <summary>
