@@ -136,7 +136,8 @@ namespace Cyrorel.JobDownloader.Util
 
         private void gridView_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
-            // A ticked check box is committed at once, so CellValueChanged follows the click.
+            // A ticked check box is committed at once, so CellValueChanged follows the click. This
+            // also runs on the click itself, as Mono marks the cell dirty only when it is left.
             if (gridView.CurrentCell is DataGridViewCheckBoxCell)
                 gridView.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
