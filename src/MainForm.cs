@@ -648,7 +648,7 @@ namespace Cyrorel.JobDownloader
                     Directory.CreateDirectory(downloadPath);
                     Invoke(new MethodInvoker(() =>
                                                  {
-                                                     txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + Msg.MessageCreatingFolderForOrder + ": " + downloadPath + "\r\n";
+                                                     txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + string.Format(Msg.MessageCreatingFolderForOrder, downloadPath) + "\r\n";
                                                  }));
 
                     if (ftpProfile)
@@ -709,7 +709,7 @@ namespace Cyrorel.JobDownloader
                         Directory.CreateDirectory(downloadPath);
                         Invoke(new MethodInvoker(() =>
                         {
-                            txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + Msg.MessageCreatingFolderForOrder + ": " + downloadPath + "\r\n";
+                            txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + string.Format(Msg.MessageCreatingFolderForOrder, downloadPath) + "\r\n";
                         }));
                     }
                 }
@@ -722,7 +722,7 @@ namespace Cyrorel.JobDownloader
                         Directory.CreateDirectory(downloadPath);
                         Invoke(new MethodInvoker(() =>
                                                      {
-                                                         txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + Msg.MessageCreatingFolderForOrder + ": " + downloadPath + "\r\n";
+                                                         txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + string.Format(Msg.MessageCreatingFolderForOrder, downloadPath) + "\r\n";
                                                      }));
                     }
                 }
@@ -735,7 +735,7 @@ namespace Cyrorel.JobDownloader
                         Directory.CreateDirectory(downloadPath);
                         Invoke(new MethodInvoker(() =>
                                                      {
-                                                         txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + Msg.MessageCreatingFolderForItem + ": " + downloadPath + "\r\n";
+                                                         txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + string.Format(Msg.MessageCreatingFolderForItem, downloadPath) + "\r\n";
                                                      }));
                     }
                 }
@@ -758,7 +758,7 @@ namespace Cyrorel.JobDownloader
                                     var fileDownloadPath = Path.Combine(downloadPath, fileName);
                                     Invoke(new MethodInvoker(() =>
                                     {
-                                        txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + Msg.MessageDownloadingOrder + " " + order.OrderNumber + "-" + item.Seq + ", '" + file.fileName + "' >> '" + fileDownloadPath + "'\r\n";
+                                        txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + string.Format(Msg.MessageDownloadingOrder, order.OrderNumber + "-" + item.Seq) + ", '" + file.fileName + "' >> '" + fileDownloadPath + "'\r\n";
                                     }));
                                     try
                                     {
@@ -820,8 +820,8 @@ namespace Cyrorel.JobDownloader
                                     Invoke(new MethodInvoker(() =>
                                                              {
                                                                  txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " +
-                                                                                    Msg.MessageDownloadingOrder + " " +
-                                                                                    order.OrderNumber + "-" + item.Seq + ", '" +
+                                                                                    string.Format(Msg.MessageDownloadingOrder,
+                                                                                    order.OrderNumber + "-" + item.Seq) + ", '" +
                                                                                     proofFileName + "' >> '" + fileDownloadPath + "'\r\n";
                                                              }));
 
@@ -917,8 +917,8 @@ namespace Cyrorel.JobDownloader
                                 Invoke(new MethodInvoker(() =>
                                 {
                                     txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " +
-                                                       Msg.MessageDownloadingOrder + " " +
-                                                       order.OrderNumber + "-" + item.Seq + ", '" +
+                                                       string.Format(Msg.MessageDownloadingOrder,
+                                                       order.OrderNumber + "-" + item.Seq) + ", '" +
                                                        originalFileName + "' >> '" + fileDownloadPath + "'\r\n";
                                 }));
 
@@ -989,8 +989,8 @@ namespace Cyrorel.JobDownloader
                                         Invoke(new MethodInvoker(() =>
                                                                  {
                                                                      txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " +
-                                                                                        Msg.MessageDownloadingOrder + " " +
-                                                                                        order.OrderNumber + "-" + item.Seq + ", '" +
+                                                                                        string.Format(Msg.MessageDownloadingOrder,
+                                                                                        order.OrderNumber + "-" + item.Seq) + ", '" +
                                                                                         file.fileName + "' >> '" + fileDownloadPath + "'\r\n";
                                                                  }));
 
