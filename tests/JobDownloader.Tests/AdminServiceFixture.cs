@@ -18,6 +18,14 @@ namespace Cyrorel.JobDownloader.Tests
 
         private readonly Process _process;
 
+        /// <summary>
+        /// The stand-in's print shop user as the login stores it.
+        /// </summary>
+        public static Entities.CustomerInfo Customer()
+        {
+            return new Entities.CustomerInfo { SubscriberID = SubscriberID, Username = Login, EncodedPassword = System.Text.Encoding.UTF8.GetBytes(Password) };
+        }
+
         public AdminServiceFixture()
         {
             var exe = Path.Combine(RepositoryRoot, "stubs", "AdminService", "bin", "Debug", "net48", "AdminService.exe");

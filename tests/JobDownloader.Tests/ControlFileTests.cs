@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Xml.Linq;
 using System.Xml.Serialization;
@@ -36,9 +34,8 @@ namespace Cyrorel.JobDownloader.Tests
         public ControlFileTests()
         {
             _files = Path.Combine(_folder, "files");
-            var flags = BindingFlags.Static | BindingFlags.NonPublic;
-            typeof(MyApplicationContext).GetField("BrandInfo", flags).SetValue(null, _client.getBrandInfo(_credentials.consumerid, _credentials.adminDomain));
-            typeof(MyApplicationContext).GetField("CurrentSubscriberSettings", flags).SetValue(null, new SubscriberSettings { TucannaSecretKey = "tk-42" });
+            MyApplicationContext.BrandInfo = _client.getBrandInfo(_credentials.consumerid, _credentials.adminDomain);
+            MyApplicationContext.CurrentSubscriberSettings = new SubscriberSettings { TucannaSecretKey = "tk-42" };
         }
 
         public void Dispose()
@@ -51,12 +48,10 @@ namespace Cyrorel.JobDownloader.Tests
         /// </summary>
         internal static SubscriberCredentials Credentials()
         {
-            var settings = (ApplicationSettingsBase)typeof(MyApplicationContext).Assembly
-                .GetType("Cyrorel.JobDownloader.Properties.Settings").GetProperty("Default").GetValue(null);
             return new SubscriberCredentials
             {
-                consumerid = (Guid)settings["ConsumerID"],
-                adminDomain = (string)settings["AdminDomain"],
+                consumerid = Properties.Settings.Default.ConsumerID,
+                adminDomain = Properties.Settings.Default.AdminDomain,
                 SubscriberID = new Guid(AdminServiceFixture.SubscriberID),
                 userName = AdminServiceFixture.Login,
                 password = Encoding.UTF8.GetBytes(AdminServiceFixture.Password)

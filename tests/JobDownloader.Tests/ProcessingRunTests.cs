@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Cyrorel.JobDownloader.ControlFiles;
 using Cyrorel.JobDownloader.Entities;
@@ -228,7 +227,7 @@ namespace Cyrorel.JobDownloader.Tests
         private void Open()
         {
             _db.InsertAll(_rules);
-            var customer = new CustomerInfo { SubscriberID = AdminServiceFixture.SubscriberID, Username = AdminServiceFixture.Login, EncodedPassword = Encoding.UTF8.GetBytes(AdminServiceFixture.Password) };
+            var customer = AdminServiceFixture.Customer();
             // The brand as the splash fetches it.
             var brand = new AdminSoapClient(Settings.Default.DataCenter).getBrandInfo(Settings.Default.ConsumerID, Settings.Default.AdminDomain);
             _form = new MainForm(brand, null, customer, new SubscriberSettings { SubscriberID = customer.SubscriberID });

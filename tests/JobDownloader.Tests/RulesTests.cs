@@ -34,7 +34,7 @@ namespace Cyrorel.JobDownloader.Tests
             db.DeleteAll<Rule>();
             var folder = Path.GetTempPath();
             var form = new MainForm(new brandInfo { BrandName = "Brand" }, null,
-                new CustomerInfo { SubscriberID = AdminServiceFixture.SubscriberID, Username = AdminServiceFixture.Login, EncodedPassword = System.Text.Encoding.UTF8.GetBytes(AdminServiceFixture.Password) },
+                AdminServiceFixture.Customer(),
                 new SubscriberSettings { SubscriberID = AdminServiceFixture.SubscriberID });
             form.Show();
             var grid = (MyDataGridControl)Dialogs.Control(form, "rulesGrid");

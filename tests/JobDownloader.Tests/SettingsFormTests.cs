@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
@@ -18,19 +17,7 @@ namespace Cyrorel.JobDownloader.Tests
     {
         #region helpers
 
-        private static readonly ResourceManager Texts = new ResourceManager("Cyrorel.JobDownloader.Properties.Resources", typeof(SettingsForm).Assembly);
-
-        /// <summary>
-        /// Properties.Settings.Default, which is internal to the program.
-        /// </summary>
-        private static ApplicationSettingsBase UserSettings
-        {
-            get
-            {
-                var type = typeof(SettingsForm).Assembly.GetType("Cyrorel.JobDownloader.Properties.Settings");
-                return (ApplicationSettingsBase)type.GetProperty("Default").GetValue(null, null);
-            }
-        }
+        private static readonly ResourceManager Texts = Properties.Resources.ResourceManager;
 
         /// <summary>
         /// A subscriber of its own, with the row that the login inserts.
@@ -79,7 +66,7 @@ namespace Cyrorel.JobDownloader.Tests
         [Fact]
         public void SaveKeepsTheFieldsInTheUserSettingsAndTheSubscriberRow()
         {
-            var settings = UserSettings;
+            var settings = Properties.Settings.Default;
             var subscriber = NewSubscriber();
             try
             {
@@ -112,7 +99,7 @@ namespace Cyrorel.JobDownloader.Tests
         [Fact]
         public void CancelKeepsNothingOfTheFields()
         {
-            var settings = UserSettings;
+            var settings = Properties.Settings.Default;
             var subscriber = NewSubscriber();
             try
             {

@@ -73,7 +73,7 @@ namespace Cyrorel.JobDownloader.Tests
         {
             var db = SQLiteUtils.GetInstance();
             db.DeleteAll<CustomerInfo>();
-            db.Insert(new CustomerInfo { SubscriberID = AdminServiceFixture.SubscriberID, Username = AdminServiceFixture.Login, EncodedPassword = System.Text.Encoding.UTF8.GetBytes(AdminServiceFixture.Password) });
+            db.Insert(AdminServiceFixture.Customer());
             var dialogs = new Dialogs { MessageAnswer = DialogResult.No };
 
             RunProgram(mainForm =>
