@@ -6,7 +6,6 @@ namespace Cyrorel.AdminService
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using System.Reflection;
     using System.Xml;
     using System.Xml.Linq;
     using System.Xml.Serialization;
@@ -23,7 +22,6 @@ namespace Cyrorel.AdminService
         public const string Ns = "http://w2p.ellalix.com/";
 
         private static readonly Dictionary<string, XmlSerializer> _serializers = new Dictionary<string, XmlSerializer>();
-        private static readonly XmlAttributeOverrides _overrides = BuildOverrides();
 
         /// <summary>
         /// Gets a serializer for a type whose element is named <paramref name="elementName"/>.
@@ -37,7 +35,7 @@ namespace Cyrorel.AdminService
                 if (!_serializers.TryGetValue(key, out serializer))
                 {
                     var root = new XmlRootAttribute(elementName) { Namespace = Ns };
-                    serializer = new XmlSerializer(type, _overrides, new Type[0], root, Ns);
+                    serializer = new XmlSerializer(type, null, new Type[0], root, Ns);
                     _serializers[key] = serializer;
                 }
                 return serializer;
@@ -91,36 +89,6 @@ namespace Cyrorel.AdminService
             var namespaces = new XmlSerializerNamespaces();
             namespaces.Add("", Ns);
             For(value.GetType(), elementName).Serialize(writer, value, namespaces);
-        }
-
-        /// <summary>
-        /// Several enums of the proxy classes have no members, so XmlSerializer can't write a
-        /// property of such a type (its value 0 has no name; Mono can't even reflect the type):
-        /// those properties are left out of the XML. The program reads none of them.
-        /// </summary>
-        private static XmlAttributeOverrides BuildOverrides()
-        {
-            var overrides = new XmlAttributeOverrides();
-            var types = typeof(orderInfo).Assembly.GetTypes().Where(t => t.IsClass && t.Namespace == typeof(orderInfo).Namespace);
-            foreach (var type in types)
-            {
-                foreach (var member in type.GetMembers(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-                {
-                    var memberType = member is PropertyInfo ? ((PropertyInfo)member).PropertyType
-                        : member is FieldInfo ? ((FieldInfo)member).FieldType : null;
-                    if (memberType == null)
-                    {
-                        continue;
-                    }
-                    memberType = memberType.IsArray ? memberType.GetElementType() : memberType;
-                    memberType = Nullable.GetUnderlyingType(memberType) ?? memberType;
-                    if (memberType.IsEnum && Enum.GetNames(memberType).Length == 0)
-                    {
-                        overrides.Add(type, member.Name, new XmlAttributes { XmlIgnore = true });
-                    }
-                }
-            }
-            return overrides;
         }
 
         /// <summary>
