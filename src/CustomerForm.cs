@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Cyrorel.JobDownloader.Entities;
 using Cyrorel.JobDownloader.Properties;
@@ -47,7 +48,9 @@ namespace Cyrorel.JobDownloader
                 if (MyApplicationContext.BrandInfo != null || SplashForm.LoadBrandInfo())
                 {
                     var client = new AdminSoapClient(Settings.Default.DataCenter);
-                    users = client.adminAuthenticateUser(Settings.Default.ConsumerID, txtUsername.Text, encodedPassword, Settings.Default.AdminDomain);
+                    var username = txtUsername.Text;
+                    // Called off the window's thread: under Mono the reply would otherwise wait for this blocked thread
+                    users = Task.Run(() => client.adminAuthenticateUser(Settings.Default.ConsumerID, username, encodedPassword, Settings.Default.AdminDomain)).GetAwaiter().GetResult();
                 }
             }
             catch (Exception ex)

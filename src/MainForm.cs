@@ -169,7 +169,8 @@ namespace Cyrorel.JobDownloader
             updatePollTimer();
 
             // Authenticate user
-            var userData = CyrorelClient.adminAuthenticateUser(Settings.Default.ConsumerID, _customerInfo.Username, _customerInfo.EncodedPassword, Settings.Default.AdminDomain);
+            // Called off the window's thread: under Mono the reply would otherwise wait for this blocked thread
+            var userData = Task.Run(() => CyrorelClient.adminAuthenticateUser(Settings.Default.ConsumerID, _customerInfo.Username, _customerInfo.EncodedPassword, Settings.Default.AdminDomain)).GetAwaiter().GetResult();
             if (userData.Length <= 0)
                 MessageBox.Show(this, Msg.AuthenticationError, Msg.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Cyrorel.JobDownloader.Entities;
 using Cyrorel.JobDownloader.Properties;
@@ -46,7 +47,8 @@ namespace Cyrorel.JobDownloader
             try
             {
                 var client = new AdminSoapClient(Settings.Default.DataCenter);
-                MyApplicationContext.BrandInfo = client.getBrandInfo(Settings.Default.ConsumerID, Settings.Default.AdminDomain);
+                // Called off the window's thread: under Mono the reply would otherwise wait for this blocked thread
+                MyApplicationContext.BrandInfo = Task.Run(() => client.getBrandInfo(Settings.Default.ConsumerID, Settings.Default.AdminDomain)).GetAwaiter().GetResult();
             }
             catch (Exception ex)
             {
@@ -59,7 +61,8 @@ namespace Cyrorel.JobDownloader
             {
                 using (var client = new WebClient())
                 {
-                    MyApplicationContext.BrandLogo = Image.FromStream(new MemoryStream(client.DownloadData(MyApplicationContext.BrandInfo.logoURL)));
+                    // Downloaded off the window's thread, as the brand above
+                    MyApplicationContext.BrandLogo = Image.FromStream(new MemoryStream(Task.Run(() => client.DownloadData(MyApplicationContext.BrandInfo.logoURL)).GetAwaiter().GetResult()));
                 }
             }
             catch (Exception)
