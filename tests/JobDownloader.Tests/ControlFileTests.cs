@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Cyrorel.JobDownloader.ControlFiles;
@@ -33,6 +34,9 @@ namespace Cyrorel.JobDownloader.Tests
 
         public ControlFileTests()
         {
+            // The program calls the service from its BackgroundWorker's thread, which has no WindowsForms
+            // context for Mono's replies to wait on; an earlier test may have left one on this thread.
+            SynchronizationContext.SetSynchronizationContext(null);
             _files = Path.Combine(_folder, "files");
             MyApplicationContext.BrandInfo = _client.getBrandInfo(_credentials.consumerid, _credentials.adminDomain);
             MyApplicationContext.CurrentSubscriberSettings = new SubscriberSettings { TucannaSecretKey = "tk-42" };

@@ -63,6 +63,19 @@ namespace Cyrorel.JobDownloader.Tests
             };
         }
 
+        /// <summary>
+        /// Mono's WindowsFormsSynchronizationContext posts every callback (a BackgroundWorker's
+        /// completion among them) to one control, made on the first thread that made a control, where
+        /// .NET posts to the current thread. xunit may run a test on another thread than the one
+        /// before, so a test that waits for such callbacks moves that control to its own thread first.
+        /// </summary>
+        public static void PostToThisThread()
+        {
+            var control = new Control();
+            control.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, control);
+        }
+
         public static Control Control(Control parent, string name)
         {
             return parent.Controls.Find(name, true).Single();

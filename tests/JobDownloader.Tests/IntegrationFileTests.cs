@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using Cyrorel.JobDownloader.Entities;
 using Cyrorel.JobDownloader.IntegrationFiles;
@@ -21,6 +22,9 @@ namespace Cyrorel.JobDownloader.Tests
 
         public IntegrationFileTests()
         {
+            // The program calls the service from its BackgroundWorker's thread, which has no WindowsForms
+            // context for Mono's replies to wait on; an earlier test may have left one on this thread.
+            SynchronizationContext.SetSynchronizationContext(null);
             Directory.CreateDirectory(_folder);
         }
 

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Cyrorel.JobDownloader.ControlFiles;
 using Cyrorel.JobDownloader.Entities;
@@ -228,8 +229,9 @@ namespace Cyrorel.JobDownloader.Tests
         {
             _db.InsertAll(_rules);
             var customer = AdminServiceFixture.Customer();
-            // The brand as the splash fetches it.
-            var brand = new AdminSoapClient(Settings.Default.DataCenter).getBrandInfo(Settings.Default.ConsumerID, Settings.Default.AdminDomain);
+            // The brand as the splash fetches it, off the window's thread.
+            var brand = Task.Run(() => new AdminSoapClient(Settings.Default.DataCenter).getBrandInfo(Settings.Default.ConsumerID, Settings.Default.AdminDomain)).Result;
+            Dialogs.PostToThisThread();
             _form = new MainForm(brand, null, customer, new SubscriberSettings { SubscriberID = customer.SubscriberID });
             _form.Show();
         }

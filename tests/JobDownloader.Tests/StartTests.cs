@@ -23,6 +23,7 @@ namespace Cyrorel.JobDownloader.Tests
         {
             var db = SQLiteUtils.GetInstance();
             db.DeleteAll<Rule>();
+            Dialogs.PostToThisThread();
             var context = new MyApplicationContext();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
