@@ -47,15 +47,16 @@ namespace Cyrorel.JobDownloader
 
         private void btnSelectFolder_Click(object sender, EventArgs e)
         {
-            var folderPicker = new FolderBrowserDialog
+            using (var folderPicker = new FolderBrowserDialog
             {
                 Description = Resources.SelectFolder,
                 SelectedPath = txtDestinationPath.Text
-            };
-
-            if (folderPicker.ShowDialog() == DialogResult.OK)
+            })
             {
-                txtDestinationPath.Text = folderPicker.SelectedPath;
+                if (folderPicker.ShowDialog() == DialogResult.OK)
+                {
+                    txtDestinationPath.Text = folderPicker.SelectedPath;
+                }
             }
         }
 

@@ -157,7 +157,10 @@ namespace Cyrorel.JobDownloader
             cmbPoll.SelectedItem = System.Convert.ToString(Settings.Default.PollInterval);
 
             if (_customerInfo == null)
+            {
                 Close();
+                return;
+            }
 
             // Refresh download rules grid and select first item
             refreshRules();
@@ -218,16 +221,17 @@ namespace Cyrorel.JobDownloader
         {
             var ftpProfiles = _db.Table<FtpProfile>().ToList().Where(x => x.SubscriberID == _customerInfo.SubscriberID).ToList();
 
-            RuleForm ruleForm = new RuleForm(ftpProfiles);
-
-            if (DialogResult.OK == ruleForm.ShowDialog(this))
+            using (RuleForm ruleForm = new RuleForm(ftpProfiles))
             {
-                // Set rule order
-                ruleForm.Rule.SubscriberID = _customerInfo.SubscriberID;
-                ruleForm.Rule.Order = _db.Table<Rule>().Count();
+                if (DialogResult.OK == ruleForm.ShowDialog(this))
+                {
+                    // Set rule order
+                    ruleForm.Rule.SubscriberID = _customerInfo.SubscriberID;
+                    ruleForm.Rule.Order = _db.Table<Rule>().Count();
 
-                _db.Insert(ruleForm.Rule);
-                refreshRules();
+                    _db.Insert(ruleForm.Rule);
+                    refreshRules();
+                }
             }
         }
 
@@ -243,12 +247,13 @@ namespace Cyrorel.JobDownloader
             var ftpProfiles = _db.Table<FtpProfile>().ToList().Where(x => x.SubscriberID == _customerInfo.SubscriberID).ToList();
 
             Rule rule = (Rule)item;
-            RuleForm ruleForm = new RuleForm(ftpProfiles, rule);
-
-            if (DialogResult.OK == ruleForm.ShowDialog(this))
+            using (RuleForm ruleForm = new RuleForm(ftpProfiles, rule))
             {
-                _db.Update(rule);
-                refreshRules();
+                if (DialogResult.OK == ruleForm.ShowDialog(this))
+                {
+                    _db.Update(rule);
+                    refreshRules();
+                }
             }
         }
 
@@ -392,9 +397,9 @@ namespace Cyrorel.JobDownloader
                         allItemsToProcess.Add(requeuedItemInfo);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    Invoke((MethodInvoker)(() => { }));
+                    Invoke((MethodInvoker)(() => _db.Insert(new Error(ex))));
                 }
             });
 
@@ -1099,11 +1104,12 @@ namespace Cyrorel.JobDownloader
                 {
                     var client = new FtpClient(ftpProfile.Host, ftpProfile.UserName, ftpProfile.Password, ftpProfile.Port);
                     UploadDirectoryRecursive(client, localPath, System.IO.Path.Combine("/", ftpProfile.Path));
-                }
-                catch (Exception) { }
-                finally
-                {
+                    // The local copy goes only once it is uploaded; after a failure it stays, with the error logged.
                     Directory.Delete(localPath, true);
+                }
+                catch (Exception ex)
+                {
+                    _db.Insert(new Error(ex));
                 }
             }
             #endregion

@@ -121,15 +121,16 @@ namespace Cyrorel.JobDownloader
         {
             if (((FileDestination)cmbFilesDestination.SelectedValue) == FileDestination.SystemPath)
             {
-                var folderPicker = new FolderBrowserDialog
+                using (var folderPicker = new FolderBrowserDialog
                 {
                     Description = Properties.Resources.SelectFolder, 
                     SelectedPath = txtFilesDestination.Text
-                };
-
-                if (folderPicker.ShowDialog() == DialogResult.OK)
+                })
                 {
-                    txtFilesDestination.Text = folderPicker.SelectedPath;
+                    if (folderPicker.ShowDialog() == DialogResult.OK)
+                    {
+                        txtFilesDestination.Text = folderPicker.SelectedPath;
+                    }
                 }
             } 
         }
@@ -138,15 +139,16 @@ namespace Cyrorel.JobDownloader
         {
             if (((FileDestination)cmbControlFilesDestination.SelectedValue) == FileDestination.SystemPath)
             {
-                var folderPicker = new FolderBrowserDialog
+                using (var folderPicker = new FolderBrowserDialog
                 {
                     Description = Properties.Resources.SelectFolder, 
                     SelectedPath = txtControlFileDestination.Text
-                };
-
-                if (folderPicker.ShowDialog() == DialogResult.OK)
+                })
                 {
-                    txtControlFileDestination.Text = folderPicker.SelectedPath;
+                    if (folderPicker.ShowDialog() == DialogResult.OK)
+                    {
+                        txtControlFileDestination.Text = folderPicker.SelectedPath;
+                    }
                 }
             } 
         }

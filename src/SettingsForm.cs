@@ -98,14 +98,16 @@ namespace Cyrorel.JobDownloader
 
         private void integrationsGrid_OnAddItem()
         {
-            var form = new IntegrationFileForm();
-            if (DialogResult.OK == form.ShowDialog(this))
+            using (var form = new IntegrationFileForm())
             {
-                // The subscriber is stamped after the dialog closes and before insert, so each row
-                // lands under the current subscriber and shows up after the refresh filter.
-                form.Integration.SubscriberID = _subscriberSettings.SubscriberID;
-                _db.Insert(form.Integration);
-                RefreshIntegrations();
+                if (DialogResult.OK == form.ShowDialog(this))
+                {
+                    // The subscriber is stamped after the dialog closes and before insert, so each row
+                    // lands under the current subscriber and shows up after the refresh filter.
+                    form.Integration.SubscriberID = _subscriberSettings.SubscriberID;
+                    _db.Insert(form.Integration);
+                    RefreshIntegrations();
+                }
             }
         }
 
@@ -121,22 +123,26 @@ namespace Cyrorel.JobDownloader
             var integration = (Integration)item;
             // The dialog edits this grid item in place, so the same object is what gets written
             // back on OK.
-            var form = new IntegrationFileForm(integration);
-            if (DialogResult.OK == form.ShowDialog(this))
+            using (var form = new IntegrationFileForm(integration))
             {
-                _db.Update(integration);
-                RefreshIntegrations();
+                if (DialogResult.OK == form.ShowDialog(this))
+                {
+                    _db.Update(integration);
+                    RefreshIntegrations();
+                }
             }
         }
 
         private void ftpProfilesGrid_OnAddItem()
         {
-            var form = new FtpProfileForm();
-            if (DialogResult.OK == form.ShowDialog(this))
+            using (var form = new FtpProfileForm())
             {
-                form.Profile.SubscriberID = _subscriberSettings.SubscriberID;
-                _db.Insert(form.Profile);
-                RefreshFTPProfiles();
+                if (DialogResult.OK == form.ShowDialog(this))
+                {
+                    form.Profile.SubscriberID = _subscriberSettings.SubscriberID;
+                    _db.Insert(form.Profile);
+                    RefreshFTPProfiles();
+                }
             }
         }
 
@@ -160,11 +166,13 @@ namespace Cyrorel.JobDownloader
         private void ftpProfilesGrid_OnEditItem(object item)
         {
             var profile = (FtpProfile)item;
-            var form = new FtpProfileForm(profile);
-            if (DialogResult.OK == form.ShowDialog(this))
+            using (var form = new FtpProfileForm(profile))
             {
-                _db.Update(profile);
-                RefreshFTPProfiles();
+                if (DialogResult.OK == form.ShowDialog(this))
+                {
+                    _db.Update(profile);
+                    RefreshFTPProfiles();
+                }
             }
         }
 

@@ -45,7 +45,8 @@ namespace Cyrorel.JobDownloader.ControlFiles
 			_additionalData = new Dictionary<string,string>();
 			_files = new List<string>();
 
-			var itemParms = from x in item.pricingParms.Attributes
+			// An item without pricing parameters has no item values to add.
+			var itemParms = from x in (item.pricingParms != null ? item.pricingParms.Attributes : null) ?? new DictionaryEntry[0]
 			                where x.Key.ToString()
 			                	.StartsWith("OCT_", StringComparison.InvariantCultureIgnoreCase)
 			                select x;

@@ -79,8 +79,8 @@ namespace Cyrorel.JobDownloader.ControlFiles
                 serializer.Serialize(xmlWriter, currentOrder);
                 array = new byte[ms.Length];
                 ms.Position = 0;
-                // The writers are not flushed or closed before reading, so the array holds only
-                // what has reached the stream by this point.
+                // Serialize flushes the writers, so the stream holds the whole document by this
+                // point.
                 ms.Read(array, 0, array.Length);
             }
             // The XML is held in memory and written to disk only when the item is finished.

@@ -170,7 +170,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         {
             string value = null;
 
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 // The key match ignores case, and the first match wins if the key appears more
                 // than once.

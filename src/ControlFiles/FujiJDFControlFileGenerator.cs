@@ -90,12 +90,9 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
         private string ConvertToNMTOKEN(string source)
         {
-            // The hyphen sits between a space and an underscore, so the class keeps every
-            // character from space through underscore (digits, uppercase, punctuation such as '.',
-            // ',', '/', ':', '@', '[', ']'), not just letters, digits, space, hyphen and
-            // underscore. Only characters outside that range and outside a-z are stripped, e.g.
-            // "Café Menu" becomes "Caf Menu".
-            Regex rgx = new Regex("[^a-zA-Z0-9 -_]");
+            // Keeps letters, digits, space, hyphen and underscore and strips every other
+            // character, e.g. "Café Menu / v2" becomes "Caf Menu  v2".
+            Regex rgx = new Regex("[^a-zA-Z0-9 _-]");
             return rgx.Replace(source, string.Empty);
         }
 
@@ -202,7 +199,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             }
 
             string ret = null;
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 // First search in the item attributes
                 ret = Convert.ToString(

@@ -192,7 +192,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         {
             string attributeValue = null;
 
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 // Item pricing attributes are checked first, with a case-insensitive key match. A
                 // null or empty item value falls back to the product attributes. defaultValue is
@@ -407,7 +407,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             ResourceNodeBuilder layoutPreparationParamsResource = jdfTicket.WithInput().LayoutPreparationParams();
             layoutPreparationParamsResource.With()
-                .Attribute("Class", "Consumable")
+                .Attribute("Class", "Parameter")
                 .Attribute("Status", "Available");
 
             string JDF_Imposition_Template = GetItemAttributeValue("JDF_Imposition_Template");

@@ -185,7 +185,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         {
             string value = null;
 
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 value = Convert.ToString(_item.pricingParms.Attributes.Where(x => x.Key != null && x.Key.ToString().Equals(key, StringComparison.InvariantCultureIgnoreCase)).Select(x => x.Value).FirstOrDefault());
             }

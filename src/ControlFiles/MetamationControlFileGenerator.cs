@@ -50,11 +50,11 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             foreach (var generatedFileName in generatedFileNames)
             {
-                // Fields are joined with bare commas and nothing is quoted, so a comma in the file
-                // name, product name or notes shifts every column after it. The ship date is the
-                // earliest shipment, written as day-month-year (for example "07-03-2024"), and the
-                // column is empty when the item has no shipments.
-                var line = string.Join(",",
+                // A field holding a comma, such as free text in the notes, is quoted so the columns
+                // after it stay in place. The ship date is the earliest shipment, written as
+                // day-month-year (for example "07-03-2024"), and the column is empty when the item
+                // has no shipments.
+                var line = ToCsvLine(
                     generatedFileName,
                     _item.Quantity,
                     GetItemAttributeValue("metamation_grainDirection"),
@@ -76,7 +76,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             foreach (var generatedFileName in generatedFileNames)
             {
-                var line = string.Join(",",
+                var line = ToCsvLine(
                     generatedFileName,
                     _item.Quantity,
                     GetItemAttributeValue("metamation_grainDirection"),
@@ -96,7 +96,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             foreach (var generatedFileName in generatedFileNames)
             {
-                var line = string.Join(",",
+                var line = ToCsvLine(
                     generatedFileName,
                     _item.Quantity,
                     GetItemAttributeValue("metamation_grainDirection"),
@@ -116,7 +116,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             foreach (var generatedFileName in generatedFileNames)
             {
-                var line = string.Join(",",
+                var line = ToCsvLine(
                     generatedFileName,
                     _item.Quantity,
                     GetItemAttributeValue("metamation_grainDirection"),
@@ -141,6 +141,15 @@ namespace Cyrorel.JobDownloader.ControlFiles
         }
 
         /// <summary>
+        /// Joins the fields with commas. A field holding a comma, a quote or a line break is put in
+        /// quotes, its own quotes doubled, so each line keeps its six columns.
+        /// </summary>
+        private static string ToCsvLine(params object[] fields)
+        {
+            return string.Join(",", fields.Select(x => Convert.ToString(x)).Select(x => x.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? x : "\"" + x.Replace("\"", "\"\"") + "\""));
+        }
+
+        /// <summary>
         /// Item pricing attributes take priority over product attributes. An empty or missing item
         /// value falls through to the product, and the default is used only when the product has no
         /// matching attribute either. Keys are compared case-insensitively, and a product value
@@ -149,7 +158,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         private string GetItemAttributeValue(string key, string defaultValue = "")
         {
             string value = null;
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 value = Convert.ToString(_item.pricingParms.Attributes.Where(x => x.Key != null && x.Key.ToString().Equals(key, StringComparison.InvariantCultureIgnoreCase)).Select(x => x.Value).FirstOrDefault());
             }

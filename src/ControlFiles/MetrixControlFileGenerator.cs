@@ -262,11 +262,10 @@ namespace Cyrorel.JobDownloader.ControlFiles
                 GetItemAttributeValue("metrix_Weight", "1")
             };
 
-            // The hash covers only the first six values, so weight is not part of the stock ID.
-            // Two stocks that differ only by weight share one Stock element, and it keeps the
-            // weight of whichever item created it first. The input is ASCII-encoded, so non-ASCII
+            // The hash covers all seven values, so stocks that differ in any of them, weight
+            // included, get their own Stock element. The input is ASCII-encoded, so non-ASCII
             // characters collapse to '?' and can collide.
-            _stockRef = string.Format("Stock_{0}", CalculateMD5Hash(string.Join("-", dryingTimeMultiplier, 0, 6)));
+            _stockRef = string.Format("Stock_{0}", CalculateMD5Hash(string.Join("-", dryingTimeMultiplier)));
 
             var stockElements = _xml.SelectNodes(string.Format("//*[@ID='{0}']", _stockRef));
             XmlElement stock = null;
@@ -460,7 +459,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         private string GetItemAttributeValue(string key, string defaultValue = "")
         {
             string value = null;
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 value = Convert.ToString(_item.pricingParms.Attributes.Where(x => x.Key != null && x.Key.ToString().Equals(key, StringComparison.InvariantCultureIgnoreCase)).Select(x => x.Value).FirstOrDefault());
             }

@@ -184,7 +184,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         {
             IList<string> names = new List<string>();
 
-            if (_item.pricingParms.Attributes != null)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null)
             {
                 // The prefix test ignores case, so "TucannaApproval_X" and "tucannaapproval_x"
                 // both match and collapse to one lowercase name.
@@ -214,21 +214,20 @@ namespace Cyrorel.JobDownloader.ControlFiles
         {
             string result = null;
 
-            if (_item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
+            if (_item.pricingParms != null && _item.pricingParms.Attributes != null && _item.pricingParms.Attributes.Length > 0)
             {
                 result = Convert.ToString(_item.pricingParms.Attributes
                     .Where(x => x.Key != null && x.Key.ToString().Equals(key, StringComparison.InvariantCultureIgnoreCase))
                     .Select(x => x.Value).FirstOrDefault());
             }
-            // An empty product value is returned as empty and does not trigger the default; only
-            // null does.
             if (string.IsNullOrEmpty(result) && _product.Attributes != null)
             {
                 result = _product.Attributes.Where(x => x.name != null && x.name.Equals(key, StringComparison.InvariantCultureIgnoreCase))
                     .Select(x => x.value).FirstOrDefault();
             }
 
-            return result ?? defaultValue;
+            // A missing or empty value, from the item or the product, gives the default.
+            return string.IsNullOrEmpty(result) ? defaultValue : result;
 
         }
 

@@ -94,15 +94,14 @@ namespace Cyrorel.JobDownloader.Entities
             if (AllowedExtensions.Trim().Length > 0)
             {
                 var allowedExtensions = AllowedExtensions.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                var patterns = allowedExtensions.Select(p => p);
+                var patterns = allowedExtensions.Select(p => p.Trim());
                 IList<string> cleanPatterns = new List<string>();
                 foreach (var pattern in patterns)
                 {
                     string updated_pattern = pattern;
-                    // Only text after the first dot is kept when the dot is not the first
-                    // character, so "*.pdf" becomes "pdf". A leading-dot entry like ".pdf" is kept
-                    // whole and then needs a literal dot before the file's own extension.
-                    if (pattern.IndexOf(".") > 0)
+                    // Only text after the first dot is kept, so "*.pdf" and ".pdf" both become
+                    // "pdf".
+                    if (pattern.IndexOf(".") >= 0)
                     {
                         updated_pattern = pattern.Substring(pattern.IndexOf(".")+1);
                     }
@@ -117,9 +116,8 @@ namespace Cyrorel.JobDownloader.Entities
 
                 if (cleanPatterns.Any())
                 {
-                    // Entries are joined into the regex unescaped and untrimmed, so "*.pdf, *.ps"
-                    // yields "pdf| ps" and the second alternative needs a leading space before
-                    // "ps".
+                    // Entries are trimmed and joined into the regex unescaped, so "*.pdf, *.ps"
+                    // and "pdf, ps" both yield "pdf|ps".
                     var regex = new Regex(string.Format(@"^.*\.({0})$", string.Join("|", cleanPatterns.ToArray())), RegexOptions.IgnoreCase);
                     return regex.IsMatch(filename);
                 }
@@ -176,10 +174,8 @@ namespace Cyrorel.JobDownloader.Entities
                 patternFileName = patternFileName.Replace("{h}", downloadDate.ToString("HH"));
                 patternFileName = patternFileName.Replace("{min}", downloadDate.ToString("mm"));
 
-                // Path.GetExtension returns an empty string for a name with no extension, so
-                // Substring(1) throws; any file reaching a pattern with this token must have an
-                // extension. The token is replaced even when the pattern does not use it.
-                patternFileName = patternFileName.Replace("{x}", Path.GetExtension(fileName).Substring(1));
+                // The extension without its dot; a name with no extension gives an empty token.
+                patternFileName = patternFileName.Replace("{x}", Path.GetExtension(fileName).TrimStart('.'));
                 patternFileName = patternFileName.Replace("{t}", type.GetDescription());
                 patternFileName = patternFileName.Replace("{q}", Convert.ToString(item.totalItems));
 

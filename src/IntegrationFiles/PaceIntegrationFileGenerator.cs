@@ -97,10 +97,9 @@ namespace Cyrorel.JobDownloader.IntegrationFiles
 				doc.AddElement("foldPatternDesc", orderItem.FoldingJDF, jobPart);
 				doc.AddElement("binderyWork", orderItem.BindingJDF, jobPart);
 
-				// For the second item only (index 1), the template goes on the estimate instead of
-				// its job part. The first item and items from the third on keep it on their own
-				// part.
-				if(i == 1) 
+				// For the first item only, the template goes on the estimate instead of its job
+				// part. Items from the second on keep it on their own part.
+				if(i == 0) 
 					doc.AddElement("itemTemplate", product.MISID, estimate);
 				else 
 					doc.AddElement("itemTemplate", product.MISID, jobPart);

@@ -19,13 +19,14 @@ namespace Cyrorel.JobDownloader.Util
             if (INSTANCE == null)
             {
                 // This is a relative name, so it resolves against the current working directory. A
-                // file found there is moved into the per-user folder below.
+                // file found there is moved into the per-user folder below, unless that folder
+                // already holds a database, which is then kept.
                 string dbPath = String.Format("{0}.db", "JobDownloader");
                 DATABASE = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "AutomatedWorkflowIntegrator", String.Format("{0}.db", "database"));
                 if (!Directory.Exists(Path.GetDirectoryName(DATABASE))) {
                     Directory.CreateDirectory(Path.GetDirectoryName(DATABASE));
                 }
-                if (File.Exists(dbPath))
+                if (File.Exists(dbPath) && !File.Exists(DATABASE))
                 {
                     File.Move(dbPath, DATABASE);
                 }

@@ -84,11 +84,15 @@ namespace Cyrorel.JobDownloader.Tests
         public void MetamationAppendsALinePerFileOfEveryItemToOneCsv()
         {
             var order = _client.getOrderDetail(_credentials, Order1001);
-            var files = Run(ControlFileType.Metamation, order, change: (item, product) => Attributes(product, "metamation_grainDirection", "Long"));
+            var files = Run(ControlFileType.Metamation, order, change: (item, product) =>
+            {
+                Attributes(product, "metamation_grainDirection", "Long");
+                item.Notes = item.Seq == 1 ? "Rush, \"if\" possible." : item.Notes;
+            });
 
             var lines = Lines(files["metamation.csv"]);
             var shipDate = order.OrderItems[0].Shipments[0].shipDate.ToString("dd-MM-yyyy");
-            Assert.Equal(string.Join(",", Path.Combine(_files, "BC-1001-1.pdf"), 2, "Long", "Business Cards", "Rush if possible.", shipDate), lines[0]);
+            Assert.Equal(string.Join(",", Path.Combine(_files, "BC-1001-1.pdf"), 2, "Long", "Business Cards", "\"Rush, \"\"if\"\" possible.\"", shipDate), lines[0]);
             Assert.Equal(7, lines.Length);
             Assert.StartsWith(Path.Combine(_files, "flyer-pages", "page-1.txt") + ",1,Long,Flyers A5,,", lines[3]);
         }
@@ -96,7 +100,7 @@ namespace Cyrorel.JobDownloader.Tests
         [Fact]
         public void MetrixKeepsTheProductsOfEveryItemOfTheRunInOneDocumentInItsNamespace()
         {
-            var files = Run(ControlFileType.Metrix, Order1001, culture: "de-DE");
+            var files = Run(ControlFileType.Metrix, Order1001, culture: "de-DE", change: (item, product) => Attributes(item, "metrix_Weight", item.Seq == 1 ? "350" : "200"));
 
             var metrix = XDocument.Parse(files.Values.Single()).Root;
             XNamespace ns = "http://www.lithotechnics.com";
@@ -107,6 +111,8 @@ namespace Cyrorel.JobDownloader.Tests
             Assert.Equal(new[] { "2", "Jane Doe cards", "Rush if possible." }, new[] { "RequiredQuantity", "Description", "Notes" }.Select(x => (string)products[0].Attribute(x)));
             Assert.Equal(Path.Combine(_files, "flyer-pages", "page-1.txt"), (string)products[3].Attribute("ContentFile"));
             Assert.All(products, x => Assert.Equal(4, x.Descendants(ns + "InkRef").Count()));
+            var weights = metrix.Descendants(ns + "Stock").ToDictionary(x => (string)x.Attribute("ID"), x => (string)x.Attribute("Weight"));
+            Assert.Equal(new[] { "350", "200" }, new[] { products[0], products[3] }.Select(x => weights[(string)x.Descendants(ns + "StockRef").Single().Attribute("rRef")]));
         }
 
         [Fact]
@@ -246,6 +252,23 @@ namespace Cyrorel.JobDownloader.Tests
             Assert.Equal(new System.IO.FileInfo(Path.Combine(_files, "BC-1001-1.pdf")).Length.ToString(), command["artwork_size"]);
             Assert.Equal("jane.doe@acme.example Jane Doe", command["user_email"] + " " + command["user_name"]);
             Assert.Equal("page-2.txt", XDocument.Parse(files["Tucanna_1001-2.2.xml"]).Root.Element("command").Element("artwork").Value);
+
+            // Item attributes without the workflow, and a product without attributes: the default.
+            files = Run(ControlFileType.TucannaApproval, Order1001, change: (item, product) => product.Attributes = null);
+            Assert.Equal("Approval Workflow", XDocument.Parse(files["Tucanna_1001-1.1.xml"]).Root.Element("command").Element("workflow_name").Value);
+        }
+
+        [Fact]
+        public void EveryFormatWritesItsFileForAnItemWithoutPricingParameters()
+        {
+            foreach (ControlFileType type in Enum.GetValues(typeof(ControlFileType)))
+            {
+                if (type != ControlFileType.None)
+                {
+                    Assert.True(Run(type, Order1001, change: (item, product) => item.pricingParms = null).Count > 0, type.ToString());
+                    Directory.Delete(Path.Combine(_folder, "control"), true);
+                }
+            }
         }
 
         /// <summary>

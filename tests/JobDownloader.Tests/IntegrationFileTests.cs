@@ -44,8 +44,9 @@ namespace Cyrorel.JobDownloader.Tests
             Assert.Equal(order.OrderDate.ToString("yyyy-MM-dd"), (string)estimate.Element("dateSetup"));
             Assert.Equal(order.OrderItems[1].RequestedDelivery.ToString("yyyy-MM-dd"), (string)estimate.Element("promiseDate"));
             var parts = estimate.Element("jobParts").Elements("jobPart").ToArray();
-            Assert.Equal(new[] { "1", "2", "Business Cards - Jane Doe cards", "49.90", "TPL-BC", "3.5", "2" },
+            Assert.Equal(new[] { "1", "2", "Business Cards - Jane Doe cards", "49.90", null, "3.5", "2" },
                 new[] { "jobPart", "qtyOrdered", "description", "billedAmt", "itemTemplate", "finalSizeW", "finalSizeH" }.Select(x => (string)parts[0].Element(x)));
+            Assert.Equal("TPL-BC TPL-FL", (string)estimate.Element("itemTemplate") + " " + (string)parts[1].Element("itemTemplate"));
             Assert.Equal("Stock: 14pt Gloss | Sides: Duplex |", string.Join(" ", ((string)parts[0].Element("specialInstruct1")).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
             Assert.EndsWith("/files/BC-1001-1.pdf", (string)parts[0].Element("paceConnectURL"));
             Assert.Equal("Acme Corp. Box of 250", (string)parts[0].Descendants("name").Single() + " " + (string)parts[0].Descendants("carton1Note").Single());

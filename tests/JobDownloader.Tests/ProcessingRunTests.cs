@@ -145,6 +145,28 @@ namespace Cyrorel.JobDownloader.Tests
         }
 
         [Fact]
+        public void AFailedFtpUploadIsLoggedAndKeepsTheDownloadedFiles()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var closedPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var profile = new FtpProfile { SubscriberID = AdminServiceFixture.SubscriberID, Name = "Offline", Host = "127.0.0.1", Port = closedPort, UserName = FtpServerFixture.UserName, Password = FtpServerFixture.Password, Path = "jobs" };
+            _db.Insert(profile);
+            AddRule("Posters", RuleType.ProductNameOrUrlMatches, "poster", null, "*.pdf", RuleAttribute.DownloadUploadedFiles).DestinationProfile = profile.Id;
+            Open();
+
+            Run();
+
+            Assert.Single(_db.Table<Error>().ToList());
+            var created = string.Format(Resources.MessageCreatingFolderForOrder, string.Empty);
+            var line = Dialogs.Control(_form, "txtConsole").Text.Split(new[] { "\r\n" }, StringSplitOptions.None).Single(l => l.Contains(created));
+            var folder = line.Substring(line.IndexOf(created) + created.Length);
+            Assert.True(File.Exists(Path.Combine(folder, "poster-1002-1.pdf")));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
         public void EachRuleTypeMatchesOnlyItsItemsAndPreviewsComeWhenTheRuleSaysSo()
         {
             // A 40-day window brings in order 1004 too.

@@ -25,6 +25,10 @@ namespace Cyrorel.JobDownloader.Tests
             Assert.True(rule.IsFileNameAccepted("card.ps"));
             Assert.False(rule.IsFileNameAccepted("card.jpg"));
 
+            rule.AllowedExtensions = ".pdf, ps";
+            Assert.True(rule.IsFileNameAccepted("card.pdf"));
+            Assert.True(rule.IsFileNameAccepted("card.ps"));
+
             rule.AllowedExtensions = " ";
             Assert.True(rule.IsFileNameAccepted("card.jpg"));
             rule.AllowedExtensions = "*";
@@ -45,6 +49,8 @@ namespace Cyrorel.JobDownloader.Tests
         {
             var rule = new Rule { FilenamePattern = "{order}_{po}_{item}_{product}_{f}_{id}_{y}{m}{d}{h}{min}_{t}_{q}_{bc}_{pn}.{x}" };
             Assert.Equal("1234_PO9_2_Cards_file_Item A_202601051030_gen_500_000123400002_PN-7.pdf", Parse(rule, "file.pdf"));
+
+            Assert.Equal("1234_PO9_2_Cards_readme_Item A_202601051030_gen_500_000123400002_PN-7.", Parse(rule, "readme"));
 
             rule.FilenamePattern = "a/b\\c:d*e?f\"g<h>i|j\t{pn}";
             Assert.Equal("abcdefghij", Parse(rule, "file.pdf", null));
