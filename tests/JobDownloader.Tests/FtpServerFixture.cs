@@ -22,14 +22,23 @@ namespace Cyrorel.JobDownloader.Tests
 
         public string Root { get; private set; }
 
+        /// <summary>
+        /// A local port that nothing listens on at the moment.
+        /// </summary>
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         public FtpServerFixture()
         {
             Root = Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Root);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            Port = FreePort();
 
             // The server stops when the tests close its shell's input, even when they are killed.
             _process = Process.Start(new ProcessStartInfo("/bin/sh", string.Format(

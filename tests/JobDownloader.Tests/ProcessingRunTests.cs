@@ -147,11 +147,7 @@ namespace Cyrorel.JobDownloader.Tests
         [Fact]
         public void AFailedFtpUploadIsLoggedAndKeepsTheDownloadedFiles()
         {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var closedPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var profile = new FtpProfile { SubscriberID = AdminServiceFixture.SubscriberID, Name = "Offline", Host = "127.0.0.1", Port = closedPort, UserName = FtpServerFixture.UserName, Password = FtpServerFixture.Password, Path = "jobs" };
+            var profile = new FtpProfile { SubscriberID = AdminServiceFixture.SubscriberID, Name = "Offline", Host = "127.0.0.1", Port = FtpServerFixture.FreePort(), UserName = FtpServerFixture.UserName, Password = FtpServerFixture.Password, Path = "jobs" };
             _db.Insert(profile);
             AddRule("Posters", RuleType.ProductNameOrUrlMatches, "poster", null, "*.pdf", RuleAttribute.DownloadUploadedFiles).DestinationProfile = profile.Id;
             Open();
