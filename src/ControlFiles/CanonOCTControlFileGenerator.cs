@@ -136,9 +136,9 @@ namespace Cyrorel.JobDownloader.ControlFiles
 			_files.AddRange(generatedFileNames);
 		}
 
-		public void ProcessUploadedFile(fileItem file, string[] generatedFileName, string[] sourceFiles)
+		public void ProcessUploadedFile(fileItem file, string[] generatedFileNames, string[] sourceFiles)
 		{
-			_files.AddRange(generatedFileName);
+			_files.AddRange(generatedFileNames);
 		}
 
 		public void OrderItemProcessed(orderInfo order, orderInfoItem item)

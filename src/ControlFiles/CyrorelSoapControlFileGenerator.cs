@@ -67,24 +67,24 @@ namespace Cyrorel.JobDownloader.ControlFiles
             };
 
             //Creating a xml control file with UTF-8 encoding without BOM(MemoryStream is added to remove BOM)
-            byte[] array = null;
+            byte[] xmlBytes = null;
             // False means no byte-order mark is emitted, so the bytes read back start directly
             // with the XML declaration.
-            var utf8EncodingBOM = new UTF8Encoding(false);
+            var utf8WithoutBom = new UTF8Encoding(false);
             using (var ms = new MemoryStream())
             {
-                var tw = new StreamWriter(ms, utf8EncodingBOM);
+                var tw = new StreamWriter(ms, utf8WithoutBom);
                 var xmlWriter = XmlWriter.Create(tw, settings);
                 var serializer = new XmlSerializer(typeof(orderInfo), "http://w2p.ellalix.com/");
                 serializer.Serialize(xmlWriter, currentOrder);
-                array = new byte[ms.Length];
+                xmlBytes = new byte[ms.Length];
                 ms.Position = 0;
                 // Serialize flushes the writers, so the stream holds the whole document by this
                 // point.
-                ms.Read(array, 0, array.Length);
+                ms.Read(xmlBytes, 0, xmlBytes.Length);
             }
             // The XML is held in memory and written to disk only when the item is finished.
-            _stringWriter.Write(utf8EncodingBOM.GetString(array));
+            _stringWriter.Write(utf8WithoutBom.GetString(xmlBytes));
         }
 
         #endregion

@@ -24,7 +24,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
         /// address and the contact data all run here; the Process* methods only add file entries
         /// and save.
         /// </summary>
-        public FujiJDFControlFileGenerator(SubscriberCredentials subsCrede, orderInfo order, orderInfoItem item, ProductData product, string controlFilePath,
+        public FujiJDFControlFileGenerator(SubscriberCredentials subscriberCredentials, orderInfo order, orderInfoItem item, ProductData product, string controlFilePath,
                                             CultureInfo culture, Guid executionID)
         {
             _culture = culture;
@@ -46,7 +46,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             _controlFilePath = Path.Combine(controlFilePath, string.Format("{0}-{1}-{2}.JDF", order.OrderNumber, item.Seq, name));
             // Must come after _order, _item and _product are assigned, because CreateJdfTicket
             // reads them through GetItemAttributeValue and ReplaceTags.
-            _jdfTicket = CreateJdfTicket(subsCrede);
+            _jdfTicket = CreateJdfTicket(subscriberCredentials);
         }
 
         private AdminSoapClient CyrorelClientGet
@@ -230,7 +230,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             return ReplaceTags(ret ?? defaultValue);
         }
 
-        private Ticket CreateJdfTicket(SubscriberCredentials subsCrede)
+        private Ticket CreateJdfTicket(SubscriberCredentials subscriberCredentials)
         {
             // The container and the FluentJdf settings are reset every time a ticket is built, so
             // settings changed elsewhere in the process are lost when a generator is created.
@@ -250,9 +250,9 @@ namespace Cyrorel.JobDownloader.ControlFiles
                 }
             }
 
-            var jdfF = Ticket.CreateIntent();
+            var jdfTicket = Ticket.CreateIntent();
             // specify the root JDF attributes
-            jdfF.Ticket
+            jdfTicket.Ticket
                 .Root
                 .SetJobId(_order.OrderNumber.ToString())                
                 .SetJobPartId(_item.Seq.ToString())                
@@ -279,14 +279,14 @@ namespace Cyrorel.JobDownloader.ControlFiles
             if (!string.IsNullOrEmpty(order_notes) && !order_notes.Trim().EndsWith("."))
                 order_notes += ".";
 
-            jdfF.RootJdfNode.AddNode(Element.Comment).With().Element.Value = comment + item_notes + order_notes;
+            jdfTicket.RootJdfNode.AddNode(Element.Comment).With().Element.Value = comment + item_notes + order_notes;
                         
             // File entries are added to the run list's LayoutElement kept in _layoutElementNode,
             // so that node has to be created before any Process* method runs, which the
             // constructor ensures.
-            _innerJdfNode = jdfF.AddProcessGroup();
+            _innerJdfNode = jdfTicket.AddProcessGroup();
             
-            ((JdfNodeBuilder)_innerJdfNode).Element.AddOrReplaceAttribute(new XAttribute("Category", "MISPRE:PrePressPreparation"));
+            _innerJdfNode.Element.AddOrReplaceAttribute(new XAttribute("Category", "MISPRE:PrePressPreparation"));
             
             string jobSpec = GetItemAttributeValue("Fuji_JobSpec", "");
             if (!string.IsNullOrEmpty(jobSpec))
@@ -316,7 +316,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             _layoutElementNode = runList.AddNode(Element.LayoutElement);
                                   
             string priority = GetItemAttributeValue("Fuji_JobPriority", "");            
-            GenericJdfBuilder nodeInfo = jdfF.RootJdfNode.AddNode(Element.NodeInfo);
+            GenericJdfBuilder nodeInfo = jdfTicket.RootJdfNode.AddNode(Element.NodeInfo);
             // The date is formatted with a literal "Z" and is not converted to UTC first, so a
             // local RequestShipDate is labelled as UTC unchanged.
             nodeInfo.With().Attribute("LastEnd", _order.RequestShipDate.ToString(@"yyyy-MM-dd\THH:mm:ss\Z"));
@@ -328,7 +328,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             #region Additional Fuji code added to support additional Fuji control file handshake between Cyrorel and the RIP
 
-            GenericJdfBuilder customerInfo = jdfF.RootJdfNode.AddNode(Element.CustomerInfo);
+            GenericJdfBuilder customerInfo = jdfTicket.RootJdfNode.AddNode(Element.CustomerInfo);
             customerInfo.With().Attribute("CustomerID",
                                             !string.IsNullOrEmpty(_order.OrderedBy.MISID) ? _order.OrderedBy.MISID : _order.OrderedBy.UserID.ToString())
                                 .Attribute("BillingCode", _order.PONumber)
@@ -369,7 +369,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             // A remote service call made while the ticket is being built; it uses the login when
             // there is one, otherwise the email. When it returns null the Customer contact stays
             // empty apart from ContactTypes, while exceptions reach the constructor's caller.
-            uAddress orderedBy = CyrorelClientGet.getDefaultAddressForShipping(subsCrede.consumerid, _order.siteDomain, 
+            uAddress orderedBy = CyrorelClientGet.getDefaultAddressForShipping(subscriberCredentials.consumerid, _order.siteDomain, 
                                                                                     !string.IsNullOrEmpty(_order.OrderedBy.Login) ? _order.OrderedBy.Login : _order.OrderedBy.Email, 
                                                                                     _order.OrderedBy.Password);
             if (orderedBy != null)
@@ -391,32 +391,32 @@ namespace Cyrorel.JobDownloader.ControlFiles
                                                                         .Attribute("Street", orderedBy.Address1)
                                                                         .Attribute("Country", orderedBy.Country);
 
-                GenericJdfBuilder details2 = contactCustomer.With().AddNode(Element.Person);
-                details2.With()
+                GenericJdfBuilder customerPerson = contactCustomer.With().AddNode(Element.Person);
+                customerPerson.With()
                         .Attribute("FirstName", orderedBy.FirstName)
                         .Attribute("FamilyName", orderedBy.LastName)
                         .Attribute("JobTitle", string.IsNullOrEmpty(orderedBy.Title) ? string.Empty : orderedBy.Title);
 
-                details2.AddNode(Element.ComChannel).With()
+                customerPerson.AddNode(Element.ComChannel).With()
                         .Attribute("ChannelType", "PrivateDirectory")
                         .Attribute("ChannelTypeDetails", "Cyrorel")
                         .Attribute("Locator", "Ordered By");
 
                 if (!string.IsNullOrEmpty(orderedBy.Phone))
                 {
-                    details2.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Phone")
+                    customerPerson.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Phone")
                                                                 .Attribute("Locator", orderedBy.Phone);
                 }
 
                 if (!string.IsNullOrEmpty(orderedBy.Email))
                 {
-                    details2.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Email")
+                    customerPerson.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Email")
                                                                 .Attribute("Locator", orderedBy.Email);
                 }
 
                 if (!string.IsNullOrEmpty(orderedBy.Fax))
                 {
-                    details2.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Fax")
+                    customerPerson.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Fax")
                                                                 .Attribute("Locator", orderedBy.Fax);
                 }
             }
@@ -485,38 +485,38 @@ namespace Cyrorel.JobDownloader.ControlFiles
                                                                     .Attribute("Street", _order.billTo.Address1)
                                                                     .Attribute("Country", _order.billTo.Country);
 
-            GenericJdfBuilder details3 = contactBilling.With().AddNode(Element.Person);
-            details3.With()
+            GenericJdfBuilder billingPerson = contactBilling.With().AddNode(Element.Person);
+            billingPerson.With()
                     .Attribute("FirstName", _order.billTo.FirstName)
                     .Attribute("FamilyName", _order.billTo.LastName)
                     .Attribute("JobTitle", string.IsNullOrEmpty(_order.billTo.Title) ? string.Empty : _order.billTo.Title);
 
-            details3.AddNode(Element.ComChannel).With()
+            billingPerson.AddNode(Element.ComChannel).With()
                     .Attribute("ChannelType", "PrivateDirectory")
                     .Attribute("ChannelTypeDetails", "Cyrorel")
                     .Attribute("Locator", "Billed To");
 
             if (!string.IsNullOrEmpty(_order.billTo.Phone))
             {
-                details3.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Phone")
+                billingPerson.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Phone")
                                                                 .Attribute("Locator", _order.billTo.Phone);
             }
 
             if (!string.IsNullOrEmpty(_order.billTo.Email))
             {
-                details3.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Email")
+                billingPerson.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Email")
                                                             .Attribute("Locator", _order.billTo.Email);
             }
 
             if (!string.IsNullOrEmpty(_order.billTo.Fax))
             {
-                details3.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Fax")
+                billingPerson.AddNode(Element.ComChannel).With().Attribute("ChannelType", "Fax")
                                                             .Attribute("Locator", _order.billTo.Fax);
             }
 
             #endregion
 
-            return jdfF.Ticket;
+            return jdfTicket.Ticket;
             
         }
         

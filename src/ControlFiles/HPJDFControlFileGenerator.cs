@@ -215,10 +215,10 @@ namespace Cyrorel.JobDownloader.ControlFiles
             //Define jdf builder
             FluentJdfLibrary.Settings.ResetToDefaults();
 
-            // Despite its name, this holds points per input unit. Only the en-US culture reads
+            // This holds points per input unit. Only the en-US culture reads
             // sizes as inches (72 points each); every other culture reads millimetres. For
             // example, 8.5 in becomes 612 points, and 210 mm becomes about 595.28 points.
-            double measureDefinitionMm = (_culture.Name.Equals("en-US", StringComparison.InvariantCultureIgnoreCase)) ? IN_TO_POINTS : MM_TO_POINTS;
+            double pointsPerUnit = (_culture.Name.Equals("en-US", StringComparison.InvariantCultureIgnoreCase)) ? IN_TO_POINTS : MM_TO_POINTS;
 
             //Jdf Ticket
             string intentNodeName = _item.itemName;
@@ -298,10 +298,10 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
                 // Media dimensions are rounded to whole points: 210 mm gives 595 and 297 mm gives
                 // 842. A value that fails to parse stays 0, so Dimension becomes "0 0".
-                int iWidth = (int)Math.Round((JDF_Substrate_Width * measureDefinitionMm));
+                int iWidth = (int)Math.Round((JDF_Substrate_Width * pointsPerUnit));
                 double JDF_Substrate_Height = 0;
                 double.TryParse(GetItemAttributeValue("JDF_Substrate_Height"), NumberStyles.AllowDecimalPoint, _culture, out JDF_Substrate_Height);
-                int iHeight = (int)Math.Round((JDF_Substrate_Height * measureDefinitionMm));
+                int iHeight = (int)Math.Round((JDF_Substrate_Height * pointsPerUnit));
 
                 String JDF_Substrate_StockType = string.Empty;
 
@@ -358,11 +358,11 @@ namespace Cyrorel.JobDownloader.ControlFiles
                 double JDF_Substrate_Width = 0;
                 double.TryParse(GetItemAttributeValue("JDF_Substrate" + i + "_Width"), NumberStyles.AllowDecimalPoint, _culture, out JDF_Substrate_Width);
 
-                int iWidth = (int)Math.Round((JDF_Substrate_Width * measureDefinitionMm));
+                int iWidth = (int)Math.Round((JDF_Substrate_Width * pointsPerUnit));
 
                 double JDF_Substrate_Height = 0;
                 double.TryParse(GetItemAttributeValue("JDF_Substrate" + i + "_Height"), NumberStyles.AllowDecimalPoint, _culture, out JDF_Substrate_Height);
-                int iHeight = (int)Math.Round((JDF_Substrate_Height * measureDefinitionMm));
+                int iHeight = (int)Math.Round((JDF_Substrate_Height * pointsPerUnit));
 
                 //Production of Sheet's Media Resource
                 jdfTicket.WithInput().Media().With()
@@ -451,11 +451,11 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
             double pageWidth = 0;
             double.TryParse(GetItemAttributeValue("JDF_Page_Width"), NumberStyles.AllowDecimalPoint, _culture, out pageWidth);
-            pageWidth = pageWidth * measureDefinitionMm;
+            pageWidth = pageWidth * pointsPerUnit;
 
             double pageHeight = 0;
             double.TryParse(GetItemAttributeValue("JDF_Page_Height"), NumberStyles.AllowDecimalPoint, _culture, out pageHeight);
-            pageHeight = pageHeight * measureDefinitionMm;
+            pageHeight = pageHeight * pointsPerUnit;
 
 
             // TrimSize is written only when both page sizes are positive, so a missing or

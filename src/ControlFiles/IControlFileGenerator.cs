@@ -20,7 +20,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
 
         void ProcessProductAsset(AssetItem asset, string[] generatedFileNames, string[] sourceFiles);
 
-        void ProcessUploadedFile(fileItem file, string[] generatedFileName, string[] sourceFiles);
+        void ProcessUploadedFile(fileItem file, string[] generatedFileNames, string[] sourceFiles);
 
         void OrderItemProcessed(orderInfo order, orderInfoItem item);
 

@@ -252,7 +252,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             }
 
             // Index order matters: the Stock attributes below read these values by position.
-            string[] dryingTimeMultiplier = {
+            string[] stockValues = {
                 GetItemAttributeValue("metrix_DryingTimeMultiplier", "1"),
                 GetItemAttributeValue("metrix_Grade", "1"),
                 GetItemAttributeValue("metrix_stockName", "Undefined"),
@@ -265,7 +265,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             // The hash covers all seven values, so stocks that differ in any of them, weight
             // included, get their own Stock element. The input is ASCII-encoded, so non-ASCII
             // characters collapse to '?' and can collide.
-            _stockRef = string.Format("Stock_{0}", CalculateMD5Hash(string.Join("-", dryingTimeMultiplier)));
+            _stockRef = string.Format("Stock_{0}", CalculateMD5Hash(string.Join("-", stockValues)));
 
             var stockElements = _xml.SelectNodes(string.Format("//*[@ID='{0}']", _stockRef));
             XmlElement stock = null;
@@ -281,13 +281,13 @@ namespace Cyrorel.JobDownloader.ControlFiles
                 */
                 stock = _xml.CreateElement("Stock");
                 stock.Attributes.Append(CreateAttribute("ID", _stockRef));
-                stock.Attributes.Append(CreateAttribute("DryingTimeMultiplier", dryingTimeMultiplier[0]));
-                stock.Attributes.Append(CreateAttribute("Grade", dryingTimeMultiplier[1]));
-                stock.Attributes.Append(CreateAttribute("Name", dryingTimeMultiplier[2]));
-                stock.Attributes.Append(CreateAttribute("Thickness", dryingTimeMultiplier[3]));
-                stock.Attributes.Append(CreateAttribute("Vendor", dryingTimeMultiplier[4]));
-                stock.Attributes.Append(CreateAttribute("WeightUnit", dryingTimeMultiplier[5]));
-                stock.Attributes.Append(CreateAttribute("Weight", dryingTimeMultiplier[6]));
+                stock.Attributes.Append(CreateAttribute("DryingTimeMultiplier", stockValues[0]));
+                stock.Attributes.Append(CreateAttribute("Grade", stockValues[1]));
+                stock.Attributes.Append(CreateAttribute("Name", stockValues[2]));
+                stock.Attributes.Append(CreateAttribute("Thickness", stockValues[3]));
+                stock.Attributes.Append(CreateAttribute("Vendor", stockValues[4]));
+                stock.Attributes.Append(CreateAttribute("WeightUnit", stockValues[5]));
+                stock.Attributes.Append(CreateAttribute("Weight", stockValues[6]));
                 _resourcePool.AppendChild(stock);
             }
         }
@@ -343,31 +343,31 @@ namespace Cyrorel.JobDownloader.ControlFiles
         private void AddProduct(string fileName, string fileType)
         {
             /* <Product ID="OrderNumber-Seq-Index" MIS_ID="ItemId-Index-FileType" ContentFile="fileName" ... */
-            XmlElement productProduct = _xml.CreateElement("Product");
+            XmlElement productElement = _xml.CreateElement("Product");
             // The index is the product count across the whole pool, not per item, so numbering
             // continues across order items in the run. For example, if the pool already holds 3
             // products, this one gets index 4. ID and MIS_ID read the count before the append and
             // therefore get the same number.
-            productProduct.Attributes.Append(CreateAttribute("ID", string.Format("{0}-{1}-{2}", _order.OrderNumber, _item.Seq, _productPool.ChildNodes.Count + 1)));
-            productProduct.Attributes.Append(CreateAttribute("MIS_ID", string.Format("{0}-{1}-{2}", _item.ItemId, _productPool.ChildNodes.Count + 1, fileType)));
-            productProduct.Attributes.Append(CreateAttribute("ContentFile", fileName));
-            productProduct.Attributes.Append(CreateAttribute("Type", GetItemAttributeValue("metrix_type", "Flat")));
-            productProduct.Attributes.Append(CreateAttribute("FinishedTrimWidth", GetItemAttributeValue("metrix_FinishedTrimWidth", "1")));
-            productProduct.Attributes.Append(CreateAttribute("FinishedTrimHeight", GetItemAttributeValue("metrix_FinishedTrimHeight", "1")));
+            productElement.Attributes.Append(CreateAttribute("ID", string.Format("{0}-{1}-{2}", _order.OrderNumber, _item.Seq, _productPool.ChildNodes.Count + 1)));
+            productElement.Attributes.Append(CreateAttribute("MIS_ID", string.Format("{0}-{1}-{2}", _item.ItemId, _productPool.ChildNodes.Count + 1, fileType)));
+            productElement.Attributes.Append(CreateAttribute("ContentFile", fileName));
+            productElement.Attributes.Append(CreateAttribute("Type", GetItemAttributeValue("metrix_type", "Flat")));
+            productElement.Attributes.Append(CreateAttribute("FinishedTrimWidth", GetItemAttributeValue("metrix_FinishedTrimWidth", "1")));
+            productElement.Attributes.Append(CreateAttribute("FinishedTrimHeight", GetItemAttributeValue("metrix_FinishedTrimHeight", "1")));
             // Quantity is formatted with the run's culture, while DueDate uses a fixed yyyy-MM-dd
             // pattern.
-            productProduct.Attributes.Append(CreateAttribute("RequiredQuantity", Convert.ToString(_item.Quantity, _culture)));
-            productProduct.Attributes.Append(CreateAttribute("Name", _item.productName));
-            productProduct.Attributes.Append(CreateAttribute("Description", _item.itemName));
-            productProduct.Attributes.Append(CreateAttribute("Notes", _item.Notes));
-            productProduct.Attributes.Append(CreateAttribute("DueDate", _item.RequestedDelivery.ToString("yyyy-MM-dd")));
+            productElement.Attributes.Append(CreateAttribute("RequiredQuantity", Convert.ToString(_item.Quantity, _culture)));
+            productElement.Attributes.Append(CreateAttribute("Name", _item.productName));
+            productElement.Attributes.Append(CreateAttribute("Description", _item.itemName));
+            productElement.Attributes.Append(CreateAttribute("Notes", _item.Notes));
+            productElement.Attributes.Append(CreateAttribute("DueDate", _item.RequestedDelivery.ToString("yyyy-MM-dd")));
 
             /* <DisplayColor><RGBColorRef rRef="rgbColor" /></DisplayColor>*/
             XmlElement xmlDisplayColor = _xml.CreateElement("DisplayColor");
             XmlElement rgbColorRef = _xml.CreateElement("RGBColorRef");
             rgbColorRef.Attributes.Append(CreateAttribute("rRef", _rgbColorRef));
             xmlDisplayColor.AppendChild(rgbColorRef);
-            productProduct.AppendChild(xmlDisplayColor);
+            productElement.AppendChild(xmlDisplayColor);
 
             /*
             <ComponentPool>
@@ -385,7 +385,7 @@ namespace Cyrorel.JobDownloader.ControlFiles
             stockRef.Attributes.Append(CreateAttribute("rRef", _stockRef));
             component.AppendChild(stockRef);
             componentPool.AppendChild(component);
-            productProduct.AppendChild(componentPool);
+            productElement.AppendChild(componentPool);
 
             /* <PagePool> */
             XmlElement pagePool = _xml.CreateElement("PagePool");
@@ -419,9 +419,9 @@ namespace Cyrorel.JobDownloader.ControlFiles
             }
 
             /* </Product> */
-            productProduct.AppendChild(pagePool);
+            productElement.AppendChild(pagePool);
 
-            _productPool.AppendChild(productProduct);
+            _productPool.AppendChild(productElement);
         }
 
         /* helper functions */
