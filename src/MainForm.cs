@@ -647,8 +647,8 @@ namespace Cyrorel.JobDownloader
                     continue;
                 }
 
-                var ftpProfile = selectedRule.DestinationProfile.HasValue;
-                var downloadPath = ftpProfile ? Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) : selectedRule.DestinationPath;
+                var uploadToFtp = selectedRule.DestinationProfile.HasValue;
+                var downloadPath = uploadToFtp ? Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) : selectedRule.DestinationPath;
                 if (!Directory.Exists(downloadPath))
                 {
                     Directory.CreateDirectory(downloadPath);
@@ -657,7 +657,7 @@ namespace Cyrorel.JobDownloader
                                                      txtConsole.Text += "[" + DateTime.Now.ToShortTimeString() + "] " + string.Format(Msg.MessageCreatingFolderForOrder, downloadPath) + "\r\n";
                                                  }));
 
-                    if (ftpProfile)
+                    if (uploadToFtp)
                     {
                         foreach (var file in Directory.EnumerateFiles(downloadPath))
                         {
@@ -769,8 +769,7 @@ namespace Cyrorel.JobDownloader
                                     try
                                     {
                                         var tempFile = Path.GetTempFileName();
-                                        var downloadAddress = file.downloadURL;
-                                        Cyrorel.JobDownloader.Util.StaticFileDownloader.DownloadFile(downloadAddress, tempFile);
+                                        Cyrorel.JobDownloader.Util.StaticFileDownloader.DownloadFile(file.downloadURL, tempFile);
 
                                         File.Delete(fileDownloadPath);
                                         File.Move(tempFile, fileDownloadPath);
@@ -834,8 +833,7 @@ namespace Cyrorel.JobDownloader
                                     try
                                     {
                                         var tempFile = Path.GetTempFileName();
-                                        var downloadAddress = eDocProofFile;
-                                        Cyrorel.JobDownloader.Util.StaticFileDownloader.DownloadFile(downloadAddress, tempFile);
+                                        Cyrorel.JobDownloader.Util.StaticFileDownloader.DownloadFile(eDocProofFile, tempFile);
 
                                         File.Delete(fileDownloadPath);
                                         File.Move(tempFile, fileDownloadPath);
@@ -1004,8 +1002,7 @@ namespace Cyrorel.JobDownloader
                                         {
                                             var tempFile = Path.GetTempFileName();
 
-                                            var downloadAddress = file.downloadURL;
-                                            Cyrorel.JobDownloader.Util.StaticFileDownloader.DownloadFile(downloadAddress, tempFile);
+                                            Cyrorel.JobDownloader.Util.StaticFileDownloader.DownloadFile(file.downloadURL, tempFile);
 
                                             File.Delete(fileDownloadPath);
                                             File.Move(tempFile, fileDownloadPath);

@@ -157,7 +157,7 @@ namespace Cyrorel.JobDownloader
             // runtime section. Edits to the file on disk are therefore seen on each call.
             var section = System.ServiceModel.Configuration.ServiceModelSectionGroup.GetSectionGroup(exeConfig);
 
-            IList<string> services = new List<string>();
+            IList<string> endpointNames = new List<string>();
 
             // Each element is one client endpoint entry. Its Name is what a WCF client proxy
             // constructor takes to select that configuration.
@@ -165,12 +165,12 @@ namespace Cyrorel.JobDownloader
             {
                 // An endpoint declared without a name attribute adds an empty string here. That
                 // name is still usable as the default endpoint for its contract.
-                services.Add(endpoint.Name);
+                endpointNames.Add(endpoint.Name);
             }
 
             // A fresh array is built on every call, so callers may change it without affecting
             // later results.
-            return services.ToArray();
+            return endpointNames.ToArray();
         }
     }
 }
