@@ -106,10 +106,10 @@ namespace Cyrorel.JobDownloader
             // txtFormatFilename is re-evaluated as the list fills, after its text was set above.
             foreach (EnumItemInfo ruleAttribute in EnumExtensions.GetDescriptionList<RuleAttribute>())
             {
-                // The item's Value is boxed as object, so it is cast through object to
+                // The item's Value is boxed as object, so it is unboxed to
                 // RuleAttribute. An item is checked only when the rule already holds that
                 // attribute; a null Attributes leaves every item unchecked.
-                lstAttributes.Items.Add(ruleAttribute, ((Rule.Attributes != null) && (Rule.AttributesArray.Contains((RuleAttribute)(object)ruleAttribute.Value))));
+                lstAttributes.Items.Add(ruleAttribute, ((Rule.Attributes != null) && (Rule.AttributesArray.Contains((RuleAttribute)ruleAttribute.Value))));
             }
         }
 

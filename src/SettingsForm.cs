@@ -65,19 +65,19 @@ namespace Cyrorel.JobDownloader
             integrationsGrid.AllowEditItems = true;
             integrationsGrid.AllowDeleteItems = true;
             integrationsGrid.ShowToolbar = true;
-            var columnPath = integrationsGrid.Columns.Add<DataGridViewTextBoxColumn, Integration>(x => x.Type, Cyrorel.JobDownloader.Properties.Resources.Type);            
-            columnPath.Width = 150;
-            var columnName = integrationsGrid.Columns.Add<DataGridViewTextBoxColumn, Integration>(x => x.DestinationPath, Cyrorel.JobDownloader.Properties.Resources.DestinationPath);            
-            columnName.Width = 200;
+            var columnType = integrationsGrid.Columns.Add<DataGridViewTextBoxColumn, Integration>(x => x.Type, Cyrorel.JobDownloader.Properties.Resources.Type);            
+            columnType.Width = 150;
+            var columnDestinationPath = integrationsGrid.Columns.Add<DataGridViewTextBoxColumn, Integration>(x => x.DestinationPath, Cyrorel.JobDownloader.Properties.Resources.DestinationPath);            
+            columnDestinationPath.Width = 200;
 
             ftpProfilesGrid.AllowAddItems = true;
             ftpProfilesGrid.AllowEditItems = true;
             ftpProfilesGrid.AllowDeleteItems = true;
             ftpProfilesGrid.ShowToolbar = true;
-            var column = ftpProfilesGrid.Columns.Add<DataGridViewTextBoxColumn, FtpProfile>(x => x.Name, Cyrorel.JobDownloader.Properties.Resources.Name);
-            column.Width = 150;
-            var column2 = ftpProfilesGrid.Columns.Add<DataGridViewTextBoxColumn, FtpProfile>(x => x.Host, Cyrorel.JobDownloader.Properties.Resources.Host);
-            column2.Width = 200;
+            var columnName = ftpProfilesGrid.Columns.Add<DataGridViewTextBoxColumn, FtpProfile>(x => x.Name, Cyrorel.JobDownloader.Properties.Resources.Name);
+            columnName.Width = 150;
+            var columnHost = ftpProfilesGrid.Columns.Add<DataGridViewTextBoxColumn, FtpProfile>(x => x.Host, Cyrorel.JobDownloader.Properties.Resources.Host);
+            columnHost.Width = 200;
 
             RefreshIntegrations();
             RefreshFTPProfiles();

@@ -50,12 +50,12 @@ namespace Cyrorel.JobDownloader.Entities
 
             set
             {
-                IList<string> cds = new List<string>();
+                IList<string> attributeNames = new List<string>();
                 foreach (var attribute in value)
                 {
-                    cds.Add(attribute.ToString());
+                    attributeNames.Add(attribute.ToString());
                 }
-                this.Attributes = string.Join(",", cds.ToArray()); 
+                this.Attributes = string.Join(",", attributeNames.ToArray()); 
             }
         }
 

@@ -149,8 +149,8 @@ namespace Cyrorel.JobDownloader.IntegrationFiles
 				{
 					// The StreamWriter is not disposed. Closing the XmlWriter flushes the text
 					// into the memory stream before the bytes are read back.
-					var formattedStringWriter = new StreamWriter(ms, Encoding.UTF8);
-					var writer = XmlWriter.Create(formattedStringWriter, writerSettings);
+					var streamWriter = new StreamWriter(ms, Encoding.UTF8);
+					var writer = XmlWriter.Create(streamWriter, writerSettings);
 					var nodeReader = XmlReader.Create(new StringReader(doc.InnerXml));
 					writer.WriteNode(nodeReader, true);
 					writer.Close();
